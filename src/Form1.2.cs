@@ -5,18 +5,17 @@ using System.Windows.Forms.DataVisualization.Charting;
 using System.Management;
 using System.Net.NetworkInformation;
 using Microsoft.Win32;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.Rendering;
-using PdfSharp.Drawing;
-using MigraDoc.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.Rendering;
+using PdfSharpCore.Drawing;
+using MigraDocCore.DocumentObjectModel.Shapes;
 
 namespace WindowsFormsApplication3
 {
     public partial class Form1 : Form
     {
 #region VARIABILI                                                
-        string form1_toolstripbar_status;
 #endregion
         
 #region EVENTI_TIMERS

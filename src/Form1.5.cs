@@ -7,14 +7,14 @@ using System.Drawing.Printing;
 using System.Timers;
 
 
-using MigraDoc.Rendering;
-using MigraDoc.DocumentObjectModel;
+using MigraDocCore.Rendering;
+using MigraDocCore.DocumentObjectModel;
 
-using MigraDoc.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel.Shapes;
 
 
 
-using MigraDoc.DocumentObjectModel.Tables; 
+using MigraDocCore.DocumentObjectModel.Tables; 
 
 namespace WindowsFormsApplication3
 {

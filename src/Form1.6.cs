@@ -1,11 +1,11 @@
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Management;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.Rendering;
-using PdfSharp.Drawing;
-using PdfSharp.Pdf;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.Rendering;
+using PdfSharpCore.Drawing;
+using PdfSharpCore.Pdf;
 namespace WindowsFormsApplication3
 {
     public partial class Form1 : Form

@@ -7,11 +7,12 @@ using System.Windows.Forms.DataVisualization.Charting;
 using System.IO.Ports;
 using System.IO;
 using System.Diagnostics;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.IO;
-using MigraDoc.DocumentObjectModel.Shapes;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.Rendering;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.IO;
+using MigraDocCore.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel.MigraDoc.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.Rendering;
 
 
 
@@ -98,7 +99,7 @@ namespace WindowsFormsApplication3
                 
             // The logo appears only on page one and only in the professional report. It is taken
             // from the path chosen in fr2.
-            MigraDoc.DocumentObjectModel.Shapes.Image image2 = section.Headers.FirstPage.AddImage(fr2.percorso_header);
+            MigraDocCore.DocumentObjectModel.Shapes.Image image2 = section.Headers.FirstPage.AddImage(ImageSource.FromFile(fr2.percorso_header));
             // A fixed 2 cm height with the aspect ratio locked lets the width follow the image.
             if (fr2.checkBoxadatta.Checked == true)
             {
@@ -120,9 +121,9 @@ namespace WindowsFormsApplication3
                 table.Borders.Width = 0.5;
 
                 // colonne e allineamento
-                Column column = table.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(9));
+                Column column = table.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(9));
                 column.Format.Alignment = ParagraphAlignment.Center;
-                table.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(9));
+                table.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(9));
 
 
 
@@ -152,7 +153,7 @@ namespace WindowsFormsApplication3
                 cell.AddParagraph(note1_cl);
                 cell.AddParagraph(note2_cl);
                 // Outlines both columns and both rows with a 1 pt black border.
-                table.SetEdge(0, 0, 2, 2, Edge.Left | Edge.Right | Edge.Top | Edge.Bottom, MigraDoc.DocumentObjectModel.BorderStyle.Single, 1, Colors.Black);
+                table.SetEdge(0, 0, 2, 2, Edge.Left | Edge.Right | Edge.Top | Edge.Bottom, MigraDocCore.DocumentObjectModel.BorderStyle.Single, 1, Colors.Black);
                 document.LastSection.Add(table);
             
             }
@@ -165,11 +166,11 @@ namespace WindowsFormsApplication3
             table1.Borders.Width = 0.5;
 
             // aggiungi le colonne e allineamento
-            Column column1 = table1.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(4.5));
+            Column column1 = table1.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(4.5));
             column1.Format.Alignment = ParagraphAlignment.Center;
-            table1.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(4.5));
-            table1.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(4.5));
-            table1.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(4.5));
+            table1.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(4.5));
+            table1.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(4.5));
+            table1.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(4.5));
 
             // Aggiungi una riga
             Row row1 = table1.AddRow();
@@ -220,7 +221,7 @@ namespace WindowsFormsApplication3
 
 
             // Outlines all four columns and both rows of the instrument table.
-            table1.SetEdge(0, 0, 4, 2, Edge.Left | Edge.Right | Edge.Top | Edge.Bottom, MigraDoc.DocumentObjectModel.BorderStyle.Single, 1, Colors.Black);
+            table1.SetEdge(0, 0, 4, 2, Edge.Left | Edge.Right | Edge.Top | Edge.Bottom, MigraDocCore.DocumentObjectModel.BorderStyle.Single, 1, Colors.Black);
             // With udmrn 0, values print unchanged with no decimals. With udmrn 1, they are
             // divided by 37 with two decimals, so 370 prints as 10.00. Any other value leaves the
             // temp_curie fields and the format from the previous report.
@@ -248,8 +249,8 @@ namespace WindowsFormsApplication3
             table2.Borders.Width = 0.5;
 
             // aggiungi le colonne e allineamento
-            Column column2 = table2.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(9));
-             table2.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(9));
+            Column column2 = table2.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(9));
+             table2.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(9));
             column2.Format.Alignment = ParagraphAlignment.Left;
           
 
@@ -453,7 +454,7 @@ namespace WindowsFormsApplication3
 
             // Uses the actual column and row counts, 2 and 9 here, so adding a row keeps the
             // outline complete.
-            table2.SetEdge(0, 0, table2.Columns.Count, table2.Rows.Count, Edge.Left | Edge.Right | Edge.Top | Edge.Bottom, MigraDoc.DocumentObjectModel.BorderStyle.Single, 1, Colors.Black);
+            table2.SetEdge(0, 0, table2.Columns.Count, table2.Rows.Count, Edge.Left | Edge.Right | Edge.Top | Edge.Bottom, MigraDocCore.DocumentObjectModel.BorderStyle.Single, 1, Colors.Black);
             document.LastSection.Add(table2);
             paragraph = section.AddParagraph();
             paragraph.Style = "Heading3";
@@ -463,7 +464,7 @@ namespace WindowsFormsApplication3
             chart11.SaveImage(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "RadonPro\\Config\\Temp_chart.jpg"), System.Drawing.Imaging.ImageFormat.Png);
             // The chart is saved to a fixed file in the Config folder, overwritten on every
             // report. It must still exist when the document is rendered below.
-            MigraDoc.DocumentObjectModel.Shapes.Image image = section.AddImage(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "RadonPro\\Config\\Temp_chart.jpg"));
+            MigraDocCore.DocumentObjectModel.Shapes.Image image = section.AddImage(ImageSource.FromFile(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "RadonPro\\Config\\Temp_chart.jpg")));
             // With the aspect ratio locked, the height follows the 17 cm width.
             image.Width = "17cm";
             image.LockAspectRatio = true;
@@ -480,7 +481,7 @@ namespace WindowsFormsApplication3
             paragraph.Style = "Heading3";
 
             //header piede pagina 
-           MigraDoc.DocumentObjectModel.Shapes.Image image3 = section.Footers.FirstPage.AddImage(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "RadonPro\\Config\\Footer_logo.jpg"));
+           MigraDocCore.DocumentObjectModel.Shapes.Image image3 = section.Footers.FirstPage.AddImage(ImageSource.FromFile(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "RadonPro\\Config\\Footer_logo.jpg")));
             // Footer logo for page one, read from the Config folder when rendering.
             image3.RelativeVertical = RelativeVertical.Line;
             image3.RelativeHorizontal = RelativeHorizontal.Margin;
@@ -490,7 +491,7 @@ namespace WindowsFormsApplication3
 
 
             // piede pagine successive
-            MigraDoc.DocumentObjectModel.Shapes.Image image4 = section.Footers.Primary.AddImage(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "RadonPro\\Config\\Footer_logo.jpg"));
+            MigraDocCore.DocumentObjectModel.Shapes.Image image4 = section.Footers.Primary.AddImage(ImageSource.FromFile(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "RadonPro\\Config\\Footer_logo.jpg")));
         
             // The same logo for every later page, using the Primary footer.
             image4.RelativeVertical = RelativeVertical.Line;
@@ -535,12 +536,12 @@ namespace WindowsFormsApplication3
                    
           
            // aggiungi le colonne e allineamento
-            Column column5 = table5.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(5));
-            table5.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(3));
-            table5.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(3));
-            table5.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(2));
-            table5.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(2));
-            table5.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(2));
+            Column column5 = table5.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(5));
+            table5.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(3));
+            table5.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(3));
+            table5.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(2));
+            table5.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(2));
+            table5.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(2));
             
             table5.Format.Alignment = ParagraphAlignment.Center;
             
@@ -630,12 +631,12 @@ namespace WindowsFormsApplication3
         
             
             // aggiungi le colonne e allineamento
-            Column column5 = table5.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(4));
-            table5.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(3));
-            table5.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(3));
-            table5.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(2));
-            table5.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(2));
-            table5.AddColumn(MigraDoc.DocumentObjectModel.Unit.FromCentimeter(2));
+            Column column5 = table5.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(4));
+            table5.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(3));
+            table5.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(3));
+            table5.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(2));
+            table5.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(2));
+            table5.AddColumn(MigraDocCore.DocumentObjectModel.Unit.FromCentimeter(2));
 
             table5.Format.Alignment = ParagraphAlignment.Center;
            
@@ -702,7 +703,7 @@ namespace WindowsFormsApplication3
              DdlWriter.WriteToFile(document, Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "RadonPro\\Config\\MigraDoc.mdddl"));
 
              // true selects Unicode text encoding, so characters outside the basic range render.
-             PdfDocumentRenderer renderer = new PdfDocumentRenderer(true, PdfSharp.Pdf.PdfFontEmbedding.Default);
+             PdfDocumentRenderer renderer = new PdfDocumentRenderer(true);
              renderer.Document = document;
              renderer.RenderDocument();
 

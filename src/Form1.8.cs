@@ -9,13 +9,13 @@ using System.Diagnostics;
 using System.Threading;
 using System.Management;
 using System.Net;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Shapes;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.Rendering;
-using PdfSharp.Pdf;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.Rendering;
+using PdfSharpCore.Pdf;
 using WindowsFormsApplication3;
-using PdfSharp;
+using PdfSharpCore;
 
 
 

@@ -6,11 +6,11 @@ using System.Windows.Forms.DataVisualization.Charting;
 using System.Management;
 using System.IO.Ports;
 
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.DocumentObjectModel.Fields;
-using MigraDoc.Rendering;
-using MigraDoc.DocumentObjectModel.IO;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.DocumentObjectModel.Fields;
+using MigraDocCore.Rendering;
+using MigraDocCore.DocumentObjectModel.IO;
 
 namespace WindowsFormsApplication3
 {
@@ -24,7 +24,7 @@ namespace WindowsFormsApplication3
         /// <summary>
         /// Defines the styles used in the document.
         /// </summary>
-        public static void DefineStyles(Document document) { MigraDoc.DocumentObjectModel.Style styleNormal = document.Styles["Normal"];
+        public static void DefineStyles(Document document) { MigraDocCore.DocumentObjectModel.Style styleNormal = document.Styles["Normal"];
             // Because all styles are derived from Normal, the next line changes the
             // font of the whole document. Or, more exactly, it changes the font of
             // all styles and paragraphs that do not redefine the font.
@@ -34,7 +34,7 @@ namespace WindowsFormsApplication3
             // other than OutlineLevel.BodyText automatically creates the outline (or bookmarks)
             // in PDF.
 
-            MigraDoc.DocumentObjectModel.Style styleHeading1 = document.Styles["Heading1"];
+            MigraDocCore.DocumentObjectModel.Style styleHeading1 = document.Styles["Heading1"];
             styleHeading1.Font.Size = 28;
             styleHeading1.Font.Bold = true;
             styleHeading1.Font.Color = Colors.Black;
@@ -42,7 +42,7 @@ namespace WindowsFormsApplication3
             styleHeading1.ParagraphFormat.PageBreakBefore = true;
             styleHeading1.ParagraphFormat.SpaceAfter = 10;
 
-            MigraDoc.DocumentObjectModel.Style styleHeading2 = document.Styles["Heading2"];
+            MigraDocCore.DocumentObjectModel.Style styleHeading2 = document.Styles["Heading2"];
             styleHeading2.Font.Size = 10;
             styleHeading2.Font.Bold = true;
             styleHeading2.Font.Color = Colors.Black;
@@ -50,23 +50,23 @@ namespace WindowsFormsApplication3
             styleHeading2.ParagraphFormat.SpaceBefore = 3;
             styleHeading2.ParagraphFormat.SpaceAfter = 3;
 
-            MigraDoc.DocumentObjectModel.Style styleHeading3 = document.Styles["Heading3"];
+            MigraDocCore.DocumentObjectModel.Style styleHeading3 = document.Styles["Heading3"];
             styleHeading3.Font.Size = 10;
             styleHeading3.Font.Bold = false;
             styleHeading3.Font.Color = Colors.Black;
             styleHeading3.ParagraphFormat.SpaceBefore = 1;
             styleHeading3.ParagraphFormat.SpaceAfter = 1;
 
-            MigraDoc.DocumentObjectModel.Style styleHeader = document.Styles["Header"];
+            MigraDocCore.DocumentObjectModel.Style styleHeader = document.Styles["Header"];
             // A tab in header text pushes what follows to a right-aligned stop at 32 cm.
-            styleHeader.ParagraphFormat.AddTabStop("32cm", MigraDoc.DocumentObjectModel.TabAlignment.Right);
+            styleHeader.ParagraphFormat.AddTabStop("32cm", MigraDocCore.DocumentObjectModel.TabAlignment.Right);
 
-            MigraDoc.DocumentObjectModel.Style styleFooter = document.Styles["Footer"];
+            MigraDocCore.DocumentObjectModel.Style styleFooter = document.Styles["Footer"];
             // A tab in footer text centers what follows on 24 cm.
-            styleFooter.ParagraphFormat.AddTabStop("24cm", MigraDoc.DocumentObjectModel.TabAlignment.Center);
+            styleFooter.ParagraphFormat.AddTabStop("24cm", MigraDocCore.DocumentObjectModel.TabAlignment.Center);
 
             // Create a new style called TextBox based on style Normal
-            MigraDoc.DocumentObjectModel.Style styleTextBox = document.Styles.AddStyle("TextBox", "Normal");
+            MigraDocCore.DocumentObjectModel.Style styleTextBox = document.Styles.AddStyle("TextBox", "Normal");
             styleTextBox.ParagraphFormat.Alignment = ParagraphAlignment.Justify;
             styleTextBox.ParagraphFormat.Borders.Width = 2.5;
             // Keeps 3 points between the 2.5 point border and the text.
@@ -74,10 +74,10 @@ namespace WindowsFormsApplication3
             styleTextBox.ParagraphFormat.Shading.Color = Colors.SkyBlue;
 
             // Create a new style called TOC based on style Normal
-            MigraDoc.DocumentObjectModel.Style styleTOC = document.Styles.AddStyle("TOC", "Normal");
+            MigraDocCore.DocumentObjectModel.Style styleTOC = document.Styles.AddStyle("TOC", "Normal");
             // Text after a tab, such as a page number, is right-aligned at 16 cm with a row of
             // dots before it.
-            styleTOC.ParagraphFormat.AddTabStop("16cm", MigraDoc.DocumentObjectModel.TabAlignment.Right, TabLeader.Dots);
+            styleTOC.ParagraphFormat.AddTabStop("16cm", MigraDocCore.DocumentObjectModel.TabAlignment.Right, TabLeader.Dots);
             styleTOC.ParagraphFormat.Font.Color = Colors.Blue;
         }
 

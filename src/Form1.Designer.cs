@@ -215,9 +215,9 @@ namespace WindowsFormsApplication3
             fr8.label1.Text = (WindowsFormsApplication3.Resources.Resource1.form8_label_it);
             fr8.Text = (WindowsFormsApplication3.Resources.Resource1.form8_titolo_it);
 
-            fr9.label_riga1 = (WindowsFormsApplication3.Resources.Resource1.form9_label_riga1_it + " " + nome_sw);
-            fr9.label_riga2 = (WindowsFormsApplication3.Resources.Resource1.form9_label_riga2_it);
-            fr9.label_serial_n = (WindowsFormsApplication3.Resources.Resource1.form9_label_serial_it);
+            fr9.label_riga1 = (Resource1.form9_label_riga1_it + " " + nome_sw);
+            fr9.label_riga2 = (Resource1.form9_label_riga2_it);
+            fr9.label_serial_n = (Resource1.form9_label_serial_it);
 
             fr9.form_title = nome_sw;
             fr9.messagebox_no_seriale = (Resource1.message_no_seriale_it);
