@@ -245,6 +245,7 @@ namespace WindowsFormsApplication3
 
         private void button_Esci_Click(object sender, EventArgs e)
         {
+            Close();
         }
 #endregion
         #region imposta_Ora
@@ -294,6 +295,19 @@ namespace WindowsFormsApplication3
             serialPort1.Write(buffer_out, 16, 1);
             serialPort1.Write(buffer_out, 17, 1);
             serialPort1.Write(buffer_out, 18, 1);
+        }
+        /// <summary>
+        /// Fills year1..second1 with the given time in BCD, the year in two digits, as the device
+        /// sends every clock field: 2024 becomes 0x24.
+        /// </summary>
+        private void processa_ora(DateTime ora)
+        {
+            year1 = Convert.ToInt32((ora.Year % 100).ToString(), 16);
+            month1 = Convert.ToInt32(ora.Month.ToString(), 16);
+            day1 = Convert.ToInt32(ora.Day.ToString(), 16);
+            hour1 = Convert.ToInt32(ora.Hour.ToString(), 16);
+            minute1 = Convert.ToInt32(ora.Minute.ToString(), 16);
+            second1 = Convert.ToInt32(ora.Second.ToString(), 16);
         }
         #endregion
     }

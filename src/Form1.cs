@@ -614,6 +614,53 @@ namespace WindowsFormsApplication3
             fr2.version_path = version_path;
         }
 
+        /// <summary>
+        /// The start: creates the Config and results folders, copies the shipped files into Config
+        /// where they are missing, then loads the stored language, units and product key.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            string cartella_config = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), version_path + "\\Config");
+            Directory.CreateDirectory(cartella_config);
+            Directory.CreateDirectory(Form3.cartella_risultati);
+            foreach (string spedito in Directory.GetFiles(Path.Combine(Application.StartupPath, "Config")))
+            {
+                string destinazione = Path.Combine(cartella_config, Path.GetFileName(spedito));
+                if (!File.Exists(destinazione))
+                    File.Copy(spedito, destinazione);
+            }
+
+            string lingua_salvata = File.Exists(file_language_name) ? File.ReadAllText(file_language_name).Trim() : "";
+            if (lingua_salvata == "inglese") { carica_inglese(); lingua = 1; }
+            else if (lingua_salvata == "spagnolo") { carica_spagnolo(); lingua = 2; }
+            else { carica_italiano(); lingua = 0; lingua_salvata = "italiano"; }
+            Form3.lingua = lingua_salvata;
+
+            udmrn = leggi_udm(file_udmrn_name);
+            if (udmrn == 1) carica_curie(); else carica_bequerel();
+            udmtemp = leggi_udm(file_udmtemp_name);
+            if (udmtemp == 1) carica_fareneit(); else carica_celsius();
+            udmpres = leggi_udm(file_udmpres_name);
+            if (udmpres == 1) carica_inHg(); else carica_mbar();
+
+            // Line 2 of Serial.txt holds the key, as the licence check writes it.
+            if (File.Exists(file_serial_name))
+            {
+                string[] righe = File.ReadAllLines(file_serial_name);
+                if (righe.Length > 1)
+                    righe[1].CopyTo(0, product_key_local, 0, Math.Min(righe[1].Length, product_key_local.Length));
+            }
+        }
+
+        /// <summary>
+        /// Reads a unit file: 0 or 1, 0 when the file is missing or holds no number.
+        /// </summary>
+        private static int leggi_udm(string file)
+        {
+            int valore;
+            return File.Exists(file) && int.TryParse(File.ReadAllText(file).Trim(), out valore) ? valore : 0;
+        }
+
 
         /// <summary>
         /// Handles DataReceived, which SerialPort raises on a secondary thread rather than the UI
