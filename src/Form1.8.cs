@@ -175,7 +175,7 @@ namespace WindowsFormsApplication3
             string body = "";
             // The query carries a fixed start, end and interval, so every click asks for the same
             // window of data.
-            string endpoint = "http://api.cosm.com/v2/feeds/{0}/datastreams/{1}.csv?start=2013-04-20T14:00:00Z&end=2013-04-23T16:00:00Z&interval=3600";
+            string endpoint = System.Configuration.ConfigurationManager.AppSettings["cosm_server"] + "/v2/feeds/{0}/datastreams/{1}.csv?start=2013-04-20T14:00:00Z&end=2013-04-23T16:00:00Z&interval=3600";
             string url = String.Format(endpoint, id, datastream_index);
             // create byte array to store: ensure encoding is set properly
             byte[] dataStream = System.Text.Encoding.UTF8.GetBytes(body);

@@ -244,7 +244,15 @@ namespace System.IO.Ports
                         s.in_evento = true;
                         try
                         {
-                            gestore(this, new SerialDataReceivedEventArgs(SerialData.Chars));
+                            // As the real port raises an event for each arrival, bytes that came in
+                            // while a handler was busy get events of their own.
+                            int prima;
+                            do
+                            {
+                                lock (blocco) { prima = (int)s.ricevuti.Length - s.letti; }
+                                gestore(this, new SerialDataReceivedEventArgs(SerialData.Chars));
+                                lock (blocco) { presenti = (int)s.ricevuti.Length - s.letti; }
+                            } while (!s.chiusa && presenti < prima && presenti >= receivedBytesThreshold);
                         }
                         finally
                         {

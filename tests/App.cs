@@ -1,0 +1,35 @@
+// Test helper: starts Form1 as Program does (its InitializeComponent, then its start when shown)
+// in a working folder of its own, so that timer1 finds only the ports put there.
+using System;
+using System.IO;
+using System.Windows.Forms;
+using WindowsFormsApplication3;
+
+namespace Tests
+{
+    static class App
+    {
+        public static readonly string Config = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "RadonPro", "Config");
+
+        public static Form1 Start(string workdir = null)
+        {
+            Directory.SetCurrentDirectory(workdir ?? Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName);
+            Ui.TakeMessages();
+            return Ui.Run(() => { var f = new Form1(); f.Show(); return f; });
+        }
+
+        public static void Close(Form1 f)
+        {
+            Ui.Run(() => f.Dispose());
+            GC.Collect();
+        }
+
+        public static T Control<T>(Form1 f, string name) { return Ui.Get<T>(f, name); }
+
+        public static void Click(Form1 f, string name)
+        {
+            object c = Ui.Get<object>(f, name);
+            Ui.Run(() => { if (c is ToolStripItem) ((ToolStripItem)c).PerformClick(); else ((Button)c).PerformClick(); });
+        }
+    }
+}
