@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -241,6 +242,65 @@ namespace WindowsFormsApplication3
             serialPort1.Write(buffer_out, 17, 1);
             serialPort1.Write(buffer_out, 18, 1);
 
+        }
+
+        /// <summary>
+        /// Leggi: asks the device for the measurement selected in listBox3 (D, then bytes 2 to 18,
+        /// byte 5 the entry number, list position + 1). What the record handler counts from is
+        /// reset first and, with CSV saving on, the measurement's file is started with its three
+        /// header lines.
+        /// </summary>
+        private void button4_Click(object sender, EventArgs e)
+        {
+            if (listBox3.SelectedIndex < 0)
+            {
+                MessageBox.Show(message_no_selected_data, message_attenzione, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            selezionato_listbox = listBox3.SelectedIndex + 1;
+            durata_esportazione = (int)(fat_datetime[selezionato_listbox, 1] - fat_datetime[selezionato_listbox, 0]).TotalHours;
+            count_media_t = 1;
+            count_media_rh = 1;
+            count_media_p = 1;
+            contatore_check_dati_scaricati = 0;
+            contatore_check_dati_fail = 0;
+            in_downloading = true;
+            count_in_downloading = 0;
+            dataGridView1.Rows.Clear();
+            foreach (Series serie in chart11.Series)
+                serie.Points.Clear();
+
+            if (salvaFileCSVDatiToolStripMenuItem.Checked)
+            {
+                DateTime inizio = fat_datetime[selezionato_listbox, 0];
+                file_salvataggio = Form3.cartella_risultati + "\\" + filename_salvataggio + "_" + fr2.seriale_dispositivi_connessi + "_" + inizio.ToString("dd-MM-yyyy @ HH_mm") + ".csv";
+                StreamWriter f = new StreamWriter(file_salvataggio, false);
+                f.WriteLine(filecontent_header_device + ";" + fr2.seriale_dispositivi_connessi);
+                f.WriteLine(filecontent_header_timestamp + ";" + inizio.ToString(formato_datetime));
+                f.WriteLine(filecontent_header_colonne);
+                f.Close();
+            }
+
+            buffer_out[0] = 0;
+            buffer_out[1] = 0;
+            buffer_out[2] = 1;
+            buffer_out[3] = (byte)target;
+            buffer_out[4] = 1;
+            buffer_out[5] = (byte)selezionato_listbox;
+            for (int i = 6; i < 16; i++)
+                buffer_out[i] = 0;
+            buffer_out[16] = 1;
+            buffer_out[17] = 1;
+            buffer_out[18] = 1;
+            serialPort1.Write("D");
+            for (int i = 2; i <= 18; i++)
+                serialPort1.Write(buffer_out, i, 1);
+            log_attendere_ok();
+        }
+
+        private void sincronizzaOrologioToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            imposta_Ora();
         }
 
         private void button_Esci_Click(object sender, EventArgs e)

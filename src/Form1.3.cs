@@ -344,6 +344,12 @@ namespace WindowsFormsApplication3
                                     {
                                         in_downloading = false;
                                         count_in_downloading = 0;
+                                        if (dataGridView1.Rows.Count > 0)
+                                        {
+                                            stampaReportToolStripMenuItem1.Enabled = true;
+                                            button_pdf.Enabled = true;
+                                            copiaGraficoNellaClipBoardToolStripMenuItem.Enabled = true;
+                                        }
 
                                         // The download is logged as complete when the record count
                                         // equals the requested duration or when no gap was

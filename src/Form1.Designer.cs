@@ -158,6 +158,7 @@ namespace WindowsFormsApplication3
             this.sincronizzaOrologioToolStripMenuItem.Name = "sincronizzaOrologioToolStripMenuItem";
             this.sincronizzaOrologioToolStripMenuItem.Text = "Sincronizza orologio";
             this.sincronizzaOrologioToolStripMenuItem.Enabled = false;
+            this.sincronizzaOrologioToolStripMenuItem.Click += new System.EventHandler(this.sincronizzaOrologioToolStripMenuItem_Click);
             this.cercaNuovoRStoneToolStripMenuItem.Name = "cercaNuovoRStoneToolStripMenuItem";
             this.cercaNuovoRStoneToolStripMenuItem.Text = "Cerca nuovo dispositivo";
             this.cercaNuovoRStoneToolStripMenuItem.Enabled = false;
@@ -531,6 +532,7 @@ namespace WindowsFormsApplication3
             this.button4.Name = "button4";
             this.button4.Size = new System.Drawing.Size(110, 26);
             this.button4.Text = "Leggi";
+            this.button4.Click += new System.EventHandler(this.button4_Click);
             this.button5.Location = new System.Drawing.Point(118, 185);
             this.button5.Name = "button5";
             this.button5.Size = new System.Drawing.Size(110, 26);

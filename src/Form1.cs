@@ -623,7 +623,7 @@ namespace WindowsFormsApplication3
             string cartella_config = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), version_path + "\\Config");
             Directory.CreateDirectory(cartella_config);
             Directory.CreateDirectory(Form3.cartella_risultati);
-            foreach (string spedito in Directory.GetFiles(Path.Combine(Application.StartupPath, "Config")))
+            foreach (string spedito in Directory.GetFiles(Path.Combine(Path.GetDirectoryName(typeof(Form1).Assembly.Location), "Config")))
             {
                 string destinazione = Path.Combine(cartella_config, Path.GetFileName(spedito));
                 if (!File.Exists(destinazione))

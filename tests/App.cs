@@ -18,6 +18,17 @@ namespace Tests
             return Ui.Run(() => { var f = new Form1(); f.Show(); return f; });
         }
 
+        /// <summary>
+        /// Starts Form1 beside the device and waits until timer1 has connected, the licence check
+        /// has refused the dongle and listBox3 lists the device's measurements.
+        /// </summary>
+        public static Form1 Connect(Device device, int measurements)
+        {
+            Form1 f = Start(device.Workdir);
+            Ui.WaitFor(() => Control<ListBox>(f, "listBox3").Items.Count >= measurements, 30);
+            return f;
+        }
+
         public static void Close(Form1 f)
         {
             Ui.Run(() => f.Dispose());

@@ -1,6 +1,6 @@
 using System.IO;
 using System.Windows.Forms;
-using WindowsFormsApplication3.Resources;
+using R = WindowsFormsApplication3.Resources.Resource1;
 using Xunit;
 
 namespace Tests
@@ -18,7 +18,7 @@ namespace Tests
                 var f = App.Start();
                 Ui.Run(() =>
                 {
-                    Assert.Equal(Resource1.form1_menu_chiudi_en, App.Control<ToolStripMenuItem>(f, "esciToolStripMenuItem").Text);
+                    Assert.Equal(R.form1_menu_chiudi_en, App.Control<ToolStripMenuItem>(f, "esciToolStripMenuItem").Text);
                     Assert.Contains("[pCi/l]", App.Control<DataGridView>(f, "dataGridView1").Columns[2].HeaderText);
                     Assert.Contains("[°C]", App.Control<DataGridView>(f, "dataGridView1").Columns[8].HeaderText);
                 });
