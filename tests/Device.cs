@@ -34,7 +34,7 @@ namespace Tests
 
         static string FindRoot()
         {
-            string d = AppDomain.CurrentDomain.BaseDirectory;
+            string d = Path.GetDirectoryName(typeof(Device).Assembly.Location);
             while (!Directory.Exists(Path.Combine(d, "stubs", "Device"))) d = Path.GetDirectoryName(d);
             return d;
         }
