@@ -27,6 +27,119 @@ namespace WindowsFormsApplication3
 
         }
 
+        /// <summary>
+        /// Checking shows series 0, the concentration. Unchecking hides it and its uncertainty,
+        /// series 5, as checkBox3 does for the mean.
+        /// </summary>
+        private void checkBox4_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (checkBox4.Checked == true)
+            {
+                chart11.Series[0].IsVisibleInLegend = true;
+                chart11.Series[0].Enabled = true;
+            }
+            else
+            {
+                chart11.Series[0].IsVisibleInLegend = false;
+                chart11.Series[0].Enabled = false;
+
+                chart11.Series[5].Enabled = false;
+            }
+
+            chart11.Update();
+
+        }
+
+        /// <summary>
+        /// Checking shows the uncertainty bars, series 5 and 6, of the series that are shown
+        /// (concentration, mean). Unchecking hides both.
+        /// </summary>
+        private void checkBox2_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (checkBox2.Checked == true)
+            {
+                chart11.Series[5].Enabled = checkBox4.Checked;
+                chart11.Series[6].Enabled = checkBox3.Checked;
+            }
+            else
+            {
+                chart11.Series[5].Enabled = false;
+                chart11.Series[6].Enabled = false;
+            }
+
+            chart11.Update();
+
+        }
+
+        /// <summary>
+        /// Checking enables radioButton1-3 and shows the parameter they choose on the secondary
+        /// axis. Unchecking disables them and hides series 2, 3 and 4.
+        /// </summary>
+        private void checkBox1_CheckedChanged(object sender, System.EventArgs e)
+        {
+            radioButton1.Enabled = checkBox1.Checked;
+            radioButton2.Enabled = checkBox1.Checked;
+            radioButton3.Enabled = checkBox1.Checked;
+
+            chart11.Series[2].Enabled = checkBox1.Checked && radioButton1.Checked;
+            chart11.Series[3].Enabled = checkBox1.Checked && radioButton2.Checked;
+            chart11.Series[4].Enabled = checkBox1.Checked && radioButton3.Checked;
+
+            chart11.Update();
+
+        }
+
+        // One parameter at a time on the secondary axis: the radio buttons share a container, so
+        // checking one unchecks the others and their handlers hide their series.
+        private void radioButton1_CheckedChanged(object sender, System.EventArgs e)
+        {
+            chart11.Series[2].Enabled = radioButton1.Checked;
+            chart11.Update();
+        }
+
+        private void radioButton2_CheckedChanged(object sender, System.EventArgs e)
+        {
+            chart11.Series[3].Enabled = radioButton2.Checked;
+            chart11.Update();
+        }
+
+        private void radioButton3_CheckedChanged(object sender, System.EventArgs e)
+        {
+            chart11.Series[4].Enabled = radioButton3.Checked;
+            chart11.Update();
+        }
+
+        /// <summary>
+        /// Empties the chart and the table.
+        /// </summary>
+        private void button5_Click(object sender, System.EventArgs e)
+        {
+            dataGridView1.Rows.Clear();
+            foreach (System.Windows.Forms.DataVisualization.Charting.Series serie in chart11.Series)
+                serie.Points.Clear();
+        }
+
+        /// <summary>
+        /// Puts the chart's picture, as it is drawn on screen, on the clipboard.
+        /// </summary>
+        private void copiaGraficoNellaClipBoardToolStripMenuItem_Click(object sender, System.EventArgs e)
+        {
+            System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(chart11.Width, chart11.Height);
+            chart11.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, chart11.Width, chart11.Height));
+            System.Windows.Forms.Clipboard.SetImage(bmp);
+        }
+
+        /// <summary>
+        /// Prints printDocument1 on the default printer. The layout is the one last chosen in
+        /// Form2 (report_professionale, set by stampa_PDF): the professional page draws the
+        /// operator and client details and the logo that only stampa_PDF and Form2 load, so
+        /// until a complete PDF report has been made the simple page is printed.
+        /// </summary>
+        private void stampaReportToolStripMenuItem1_Click(object sender, System.EventArgs e)
+        {
+            printDocument1.Print();
+        }
+
         private void panel6_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
 
@@ -41,7 +154,10 @@ namespace WindowsFormsApplication3
         {
             // Process.Start with a link opens it in the system's default handler.
             System.Diagnostics.ProcessStartInfo sip = new System.Diagnostics.ProcessStartInfo(fr10.link_aiuto);
-            System.Diagnostics.Process.Start(sip);
+            // Mono 6.8 never reaches its xdg-open fallback for a name that is no program
+            // (mono/mono#19836, Win32Exception): the link is then handed to xdg-open itself.
+            try { System.Diagnostics.Process.Start(sip); }
+            catch (System.ComponentModel.Win32Exception) { System.Diagnostics.Process.Start("xdg-open", "\"" + fr10.link_aiuto + "\""); }
         }
 
         /// <summary>

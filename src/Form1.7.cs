@@ -223,12 +223,12 @@ namespace WindowsFormsApplication3
             // Outlines all four columns and both rows of the instrument table.
             table1.SetEdge(0, 0, 4, 2, Edge.Left | Edge.Right | Edge.Top | Edge.Bottom, MigraDocCore.DocumentObjectModel.BorderStyle.Single, 1, Colors.Black);
             // With udmrn 0, values print unchanged with no decimals. With udmrn 1, they are
-            // divided by 37 with two decimals, so 370 prints as 10.00. Any other value leaves the
-            // temp_curie fields and the format from the previous report.
+            // divided by 37.0 with two decimals, as the printed report does, so 100 prints as 2.70.
+            // Any other value leaves the temp_curie fields and the format from the previous report.
             if (udmrn == 0)
              {format_float_tabella = "0"; temp_curie = concentrazione; temp_curie1 = inc_concentrazione; temp_curie2 = mediatot; temp_curie3 = inc_mediatot; temp_curie4 = massimo; temp_curie5 = inc_massimo; }
             else if (udmrn == 1)
-            { format_float_tabella = "0.00"; temp_curie = concentrazione / 37; temp_curie1 = inc_concentrazione / 37; temp_curie2 = mediatot / 37; temp_curie3 = inc_mediatot / 37; temp_curie4 = massimo /37; temp_curie5 = inc_massimo / 37; }
+            { format_float_tabella = "0.00"; temp_curie = concentrazione / 37.0; temp_curie1 = inc_concentrazione / 37.0; temp_curie2 = mediatot / 37.0; temp_curie3 = inc_mediatot / 37.0; temp_curie4 = massimo / 37.0; temp_curie5 = inc_massimo / 37.0; }
 
 
             // With udmtemp 1 the mean becomes (t * 1.8) + 32, so 20 gives 68. Any other value

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
@@ -208,7 +211,131 @@ namespace WindowsFormsApplication3
 
         #region CONTROLLI
 
+        /// <summary>
+        /// Reads a CSV file in the layout a download writes (device line, start line, column
+        /// header, then one record a line) and shows it as a download does. Values are read in
+        /// the units the header names and shown in the units chosen now. The reports then print
+        /// the serial, the first and last record's times and the last record's values. A file of
+        /// another layout shows message_importa_csv and changes nothing.
+        /// </summary>
+        private void importacsvToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog apri_file = new OpenFileDialog();
+            apri_file.Filter = "CSV (*.csv)|*.csv|*.*|*.*";
+            apri_file.InitialDirectory = Form3.cartella_risultati;
+            if (apri_file.ShowDialog(this) != DialogResult.OK)
+                return;
 
+            string[] righe = File.ReadAllLines(apri_file.FileName);
+            // As stampa_PDF reads it: a comma anywhere in the first line makes it the separator.
+            string[] separatore = { (righe.Length > 0 && righe[0].IndexOf(",") != -1) ? "," : ";" };
+
+            // The header a download writes: "Device;serial", "start label;start", then ten column
+            // names, each radon one with [Bq/m^3] or [pCi/l], temperature with [Celsius] or
+            // [Fahrenheit], humidity with a unit, pressure with [mbar] or [inHg].
+            bool valido = righe.Length > 3;
+            string[] device = valido ? righe[0].Split(separatore, StringSplitOptions.None) : null;
+            string[] colonne = valido ? righe[2].Split(separatore, StringSplitOptions.None) : null;
+            valido = valido && device.Length == 2 && device[1].Trim() != "" && righe[1].Split(separatore, StringSplitOptions.None).Length == 2 && colonne.Length == 10;
+            for (int i = 1; valido && i < 7; i++)
+                valido = colonne[i].Contains("[Bq/m^3]") || colonne[i].Contains("[pCi/l]");
+            valido = valido && (colonne[7].Contains("[Celsius]") || colonne[7].Contains("[Fahrenheit]")) && colonne[8].Contains("[") && (colonne[9].Contains("[mbar]") || colonne[9].Contains("[inHg]"));
+
+            // Each record: time, six radon values, temperature, RH and pressure ("--" when the
+            // download hid RH and pressure), turned into Bq/m^3, Celsius and mbar.
+            List<DateTime> istanti = new List<DateTime>();
+            List<double[]> valori = new List<double[]>();
+            for (int i = 3; valido && i < righe.Length; i++)
+            {
+                if (righe[i].Trim() == "")
+                    continue;
+                string[] campi = righe[i].Split(separatore, StringSplitOptions.None);
+                DateTime istante = new DateTime();
+                double[] v = new double[9];
+                // The time as the download writes it: the culture's own form with the setting
+                // "sistema", Form3's date and time formats otherwise.
+                if (Form3.csv_settings == "sistema")
+                    valido = campi.Length >= 10 && DateTime.TryParse(campi[0], out istante);
+                else
+                    valido = campi.Length >= 10 && DateTime.TryParseExact(campi[0], Form3.stringa_formato_data + " " + Form3.stringa_formato_ore, null, DateTimeStyles.None, out istante);
+                for (int k = 1; valido && k < 10; k++)
+                {
+                    if (k >= 8 && campi[k] == "--")
+                        v[k - 1] = double.NaN;
+                    else
+                        valido = double.TryParse(campi[k], out v[k - 1]);
+                }
+                if (!valido)
+                    break;
+                if (colonne[1].Contains("[pCi/l]"))
+                    for (int k = 0; k < 6; k++)
+                        v[k] = v[k] * 37;
+                if (colonne[7].Contains("[Fahrenheit]"))
+                    v[6] = (v[6] - 32) / 1.8;
+                if (colonne[9].Contains("[inHg]"))
+                    v[8] = v[8] / 0.0295;
+                istanti.Add(istante);
+                valori.Add(v);
+            }
+
+            if (!valido || valori.Count == 0)
+            {
+                MessageBox.Show(message_importa_csv, message_attenzione, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            // Table and chart as a download fills them, in the units chosen now.
+            dataGridView1.Rows.Clear();
+            foreach (Series serie in chart11.Series)
+                serie.Points.Clear();
+            double fattore_rn = (udmrn == 1) ? 37 : 1;
+            format_float_tabella = (udmrn == 1) ? "0.00" : "0";
+            for (int i = 0; i < valori.Count; i++)
+            {
+                double[] v = valori[i];
+                DateTime istante = istanti[i];
+                temp_curie6 = (udmtemp == 1) ? v[6] * 1.8 + 32 : v[6];
+                double pressione = (udmpres == 1) ? Math.Round(Math.Round(v[8]) * 0.0295, 2) : Math.Round(v[8]);
+                bool rh_p = mostraRHEBARToolStripMenuItem.Checked && !double.IsNaN(v[7]) && !double.IsNaN(v[8]);
+                dataGridView1.Rows.Add(istante.TimeOfDay.ToString(), istante.Date.ToString("dd/MM/yyyy"),
+                    (v[0] / fattore_rn).ToString(format_float_tabella), (v[1] / fattore_rn).ToString(format_float_tabella), (v[2] / fattore_rn).ToString(format_float_tabella), (v[3] / fattore_rn).ToString(format_float_tabella), (v[4] / fattore_rn).ToString(format_float_tabella), (v[5] / fattore_rn).ToString(format_float_tabella),
+                    temp_curie6.ToString("0.00"), rh_p ? v[7].ToString() : "--", rh_p ? pressione.ToString() : "--");
+
+                chart11.Series[0].Points.AddXY(istante, v[0] / fattore_rn);
+                chart11.Series[1].Points.AddXY(istante, v[2] / fattore_rn);
+                chart11.Series[2].Points.AddXY(istante, temp_curie6);
+                if (!double.IsNaN(v[7]))
+                    chart11.Series[3].Points.AddXY(istante, v[7]);
+                if (!double.IsNaN(v[8]))
+                    chart11.Series[4].Points.AddXY(istante, (udmpres == 1) ? pressione : v[8]);
+                chart11.Series[5].Points.AddXY(istante, v[0] / fattore_rn, (v[0] - v[1]) / fattore_rn, (v[0] + v[1]) / fattore_rn);
+                chart11.Series[6].Points.AddXY(istante, v[2] / fattore_rn, (v[2] - v[3]) / fattore_rn, (v[2] + v[3]) / fattore_rn);
+            }
+
+            // What the CSV branches of the reports print.
+            string seriale = device[1].Trim().PadRight(11);
+            for (int i = 0; i < 11; i++)
+                serial_csv[i] = seriale[i];
+            inizio_csv = istanti[0];
+            fine_csv = istanti[istanti.Count - 1];
+            double[] ultimo = valori[valori.Count - 1];
+            concentrazione_csv = (int)Math.Round(ultimo[0] / fattore_rn);
+            inc_concentrazione_csv = (int)Math.Round(ultimo[1] / fattore_rn);
+            media_csv = (int)Math.Round(ultimo[2] / fattore_rn);
+            inc_media_csv = (int)Math.Round(ultimo[3] / fattore_rn);
+            massimo_csv = (int)Math.Round(ultimo[4] / fattore_rn);
+            inc_massimo_csv = (int)Math.Round(ultimo[5] / fattore_rn);
+            temperatura_csv = (int)Math.Round((udmtemp == 1) ? ultimo[6] * 1.8 + 32 : ultimo[6]);
+            umidita_csv = double.IsNaN(ultimo[7]) ? 0 : (int)Math.Round(ultimo[7]);
+            pressione_csv = double.IsNaN(ultimo[8]) ? 0 : (int)Math.Round(ultimo[8]);
+            file_salvataggio_csv = apri_file.FileName;
+            esportazione_csv = true;
+
+            panel5.Visible = true;
+            stampaReportToolStripMenuItem1.Enabled = true;
+            button_pdf.Enabled = true;
+            copiaGraficoNellaClipBoardToolStripMenuItem.Enabled = true;
+        }
 
 
         private void salvataggioContinuoToolStripMenuItem_Click(object sender, EventArgs e)
