@@ -10,7 +10,7 @@ namespace WindowsFormsApplication3
         /// Settings shared by the whole program. Form1 reads them (results folder, CSV date and
         /// time formats) and sets lingua when the language changes.
         /// </summary>
-        public static string cartella_risultati = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "RadonPro\\Risultati");
+        public static string cartella_risultati = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "RadonPro", "Risultati");
         // "sistema" makes the CSV writer use stringa_formato_data and stringa_formato_ore.
         public static string csv_settings = "sistema";
         public static string stringa_formato_data = "dd/MM/yyyy";

@@ -31,7 +31,8 @@ namespace Tests
 
         public static void Close(Form1 f)
         {
-            Ui.Run(() => f.Dispose());
+            // Dialogs shown with an owner are not disposed with it; Mono's finalizers would.
+            Ui.Run(() => { foreach (Form d in f.OwnedForms) d.Dispose(); f.Dispose(); });
             GC.Collect();
         }
 
