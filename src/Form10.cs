@@ -302,7 +302,10 @@ namespace WindowsFormsApplication3
 
         private void helpToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process.Start(new ProcessStartInfo(link_aiuto));
+            // Mono 6.8 never reaches its xdg-open fallback for a name that is no program
+            // (mono/mono#19836, Win32Exception): the link is then handed to xdg-open itself.
+            try { Process.Start(new ProcessStartInfo(link_aiuto)); }
+            catch (System.ComponentModel.Win32Exception) { Process.Start("xdg-open", "\"" + link_aiuto + "\""); }
         }
 
         private void demoToolStripMenuItem_Click(object sender, EventArgs e)
