@@ -90,22 +90,42 @@ namespace WindowsFormsApplication3
         }
 
         // One parameter at a time on the secondary axis: the radio buttons share a container, so
-        // checking one unchecks the others and their handlers hide their series.
+        // checking one unchecks the others and their handlers hide their series. The one checked
+        // gives the axis its title and its span (the spans carica_celsius/carica_fareneit and
+        // carica_mbar/carica_inHg set at start, where the last one run wins; RH is 0-100 %).
         private void radioButton1_CheckedChanged(object sender, System.EventArgs e)
         {
             chart11.Series[2].Enabled = radioButton1.Checked;
+            if (radioButton1.Checked == true)
+            {
+                chart11.ChartAreas[0].AxisY2.Title = chart_assey2;
+                chart11.ChartAreas[0].AxisY2.Minimum = udmtemp == 0 ? 5 : 30;
+                chart11.ChartAreas[0].AxisY2.Maximum = udmtemp == 0 ? 40 : 150;
+            }
             chart11.Update();
         }
 
         private void radioButton2_CheckedChanged(object sender, System.EventArgs e)
         {
             chart11.Series[3].Enabled = radioButton2.Checked;
+            if (radioButton2.Checked == true)
+            {
+                chart11.ChartAreas[0].AxisY2.Title = chart_assey2_um;
+                chart11.ChartAreas[0].AxisY2.Minimum = 0;
+                chart11.ChartAreas[0].AxisY2.Maximum = 100;
+            }
             chart11.Update();
         }
 
         private void radioButton3_CheckedChanged(object sender, System.EventArgs e)
         {
             chart11.Series[4].Enabled = radioButton3.Checked;
+            if (radioButton3.Checked == true)
+            {
+                chart11.ChartAreas[0].AxisY2.Title = chart_assey2_pres;
+                chart11.ChartAreas[0].AxisY2.Minimum = udmpres == 0 ? 900 : 25;
+                chart11.ChartAreas[0].AxisY2.Maximum = udmpres == 0 ? 1100 : 35;
+            }
             chart11.Update();
         }
 

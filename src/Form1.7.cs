@@ -725,7 +725,12 @@ namespace WindowsFormsApplication3
             try
             {
             renderer.PdfDocument.Save(pdf_da_aprire);
-            Process.Start(pdf_da_aprire);}
+            // Mono 6.8 never reaches its xdg-open fallback for a file that is no program
+            // (mono/mono#19836, Win32Exception): the PDF is then handed to xdg-open itself, with
+            // the path's backslashes as that system's separators.
+            try { Process.Start(pdf_da_aprire); }
+            catch (System.ComponentModel.Win32Exception) { Process.Start("xdg-open", "\"" + pdf_da_aprire.Replace('\\', '/') + "\""); }
+            }
             catch
             {
                 System.Windows.Forms.MessageBox.Show(messaggio_file_non_trovato, message_attenzione, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

@@ -3,6 +3,8 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using MigraDocCore.DocumentObjectModel.MigraDoc.DocumentObjectModel.Shapes;
+using PdfSharpCore.Utils;
 using WindowsFormsApplication3;
 
 namespace Tests
@@ -15,6 +17,9 @@ namespace Tests
         {
             Directory.SetCurrentDirectory(workdir ?? Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName);
             Ui.TakeMessages();
+            // As Program.Main does before it runs Form1.
+            if (ImageSource.ImageSourceImpl == null)
+                ImageSource.ImageSourceImpl = new ImageSharpImageSource<SixLabors.ImageSharp.PixelFormats.Rgba32>();
             return Ui.Run(() => { var f = new Form1(); f.Show(); return f; });
         }
 

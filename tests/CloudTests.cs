@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
 using WindowsFormsApplication3;
 using Xunit;
@@ -17,11 +18,15 @@ namespace Tests
     /// </summary>
     public sealed class CosmServer : IDisposable
     {
-        readonly string setting = Path.Combine(Path.GetDirectoryName(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile), "cosm.config");
+        static readonly string config = typeof(CosmServer).Assembly.Location + ".config";
+        readonly string setting = Path.Combine(Path.GetDirectoryName(config), "cosm.config");
         readonly int pid;
 
         public CosmServer()
         {
+            // tests/run keeps the tests in the runner's app domain, whose configuration file is the
+            // runner's: Mono's domain setup is pointed at Tests.dll.config, whose appSettings read cosm.config.
+            ((AppDomainSetup)typeof(AppDomain).GetMethod("getSetup", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(AppDomain.CurrentDomain, null)).ConfigurationFile = config;
             string data = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName, "feeds.txt");
             File.WriteAllLines(data, File.ReadAllLines(Path.Combine(Device.Root, "stubs", "Cosm", "feeds.txt"))
                 .Concat(new[] { "feed 1 k", "timestamp,RS001000028_Average" })

@@ -52,6 +52,8 @@ namespace Tests
 
         static void Watch()
         {
+            // A dialog that closed may be shown again (Form1 keeps its child forms).
+            seen.RemoveAll(f => !f.Visible);
             foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
             {
                 if (seen.Contains(f) || !f.Visible || !f.Modal) continue;
