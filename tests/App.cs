@@ -2,6 +2,8 @@
 // in a working folder of its own, so that timer1 finds only the ports put there.
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using MigraDocCore.DocumentObjectModel.MigraDoc.DocumentObjectModel.Shapes;
 using PdfSharpCore.Utils;
@@ -13,8 +15,18 @@ namespace Tests
     {
         public static readonly string Config = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "RadonPro", "Config");
 
+        // tests/run keeps the tests in the runner's app domain, whose configuration file is the
+        // runner's: before anything reads it, Mono's domain setup is pointed at Tests.dll.config,
+        // whose appSettings read cosm.config (CloudTests).
+        static App()
+        {
+            ((AppDomainSetup)typeof(AppDomain).GetMethod("getSetup", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(AppDomain.CurrentDomain, null)).ConfigurationFile = typeof(App).Assembly.Location + ".config";
+        }
+
         public static Form1 Start(string workdir = null)
         {
+            // A test that failed leaves its window open; its timer1 would share the next device.
+            Ui.Run(() => { foreach (Form old in new System.Collections.Generic.List<Form>(Application.OpenForms.Cast<Form>())) old.Dispose(); });
             Directory.SetCurrentDirectory(workdir ?? Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName);
             Ui.TakeMessages();
             // As Program.Main does before it runs Form1.

@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Windows.Forms;
 using WindowsFormsApplication3;
 using Xunit;
@@ -24,9 +23,8 @@ namespace Tests
 
         public CosmServer()
         {
-            // tests/run keeps the tests in the runner's app domain, whose configuration file is the
-            // runner's: Mono's domain setup is pointed at Tests.dll.config, whose appSettings read cosm.config.
-            ((AppDomainSetup)typeof(AppDomain).GetMethod("getSetup", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(AppDomain.CurrentDomain, null)).ConfigurationFile = config;
+            // App points the configuration at Tests.dll.config before System.Net reads it.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(App).TypeHandle);
             string data = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName, "feeds.txt");
             File.WriteAllLines(data, File.ReadAllLines(Path.Combine(Device.Root, "stubs", "Cosm", "feeds.txt"))
                 .Concat(new[] { "feed 1 k", "timestamp,RS001000028_Average" })
