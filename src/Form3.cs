@@ -11,7 +11,8 @@ namespace WindowsFormsApplication3
         /// time formats) and sets lingua when the language changes.
         /// </summary>
         public static string cartella_risultati = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "RadonPro", "Risultati");
-        // "sistema" makes the CSV writer use stringa_formato_data and stringa_formato_ore.
+        // "sistema": the CSV files (Form1's writer and import, Form10's export) take the culture's own date and time
+        // form; any other value makes them use stringa_formato_data and stringa_formato_ore.
         public static string csv_settings = "sistema";
         public static string stringa_formato_data = "dd/MM/yyyy";
         public static string stringa_formato_ore = "HH:mm:ss";

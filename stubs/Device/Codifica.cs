@@ -1,4 +1,4 @@
-// Stand-in for the radon monitor (stand-in 4 of /work/shared/DESIGN.md): no such device can be had here. These are
+// Stand-in for the radon monitor (stand-in 4 of DESIGN.md): no such device can be had here. These are
 // the device's encodings, each the inverse of what Form1.3.cs income_serial does with the bytes, so that every value
 // of the memory file decodes there to that value.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the radon monitor and its licence dongle (stand-in 4 of /work/shared/DESIGN.md): no such device can be
+// Stand-in for the radon monitor and its licence dongle (stand-in 4 of DESIGN.md): no such device can be
 // had here. Run as `mono Device.exe MEMORYFILE` on the far end of the socat pseudo-terminal pair whose near end is
 // the link COM5 (./start sets that up): it reads the PC's commands on standard input and writes its frames on
 // standard output. `mono Device.exe --check MEMORYFILE` only reads the memory file and says what is wrong with it.

@@ -1,4 +1,4 @@
-// Stand-in for the radon monitor (stand-in 4 of /work/shared/DESIGN.md): no such device can be had here. This file
+// Stand-in for the radon monitor (stand-in 4 of DESIGN.md): no such device can be had here. This file
 // is the device's memory, kept in a plain text file named on the command line, read at start and written back at
 // once whenever a command changes it.
 //
