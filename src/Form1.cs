@@ -612,6 +612,9 @@ namespace WindowsFormsApplication3
             fr6.version_path = version_path;
             fr9.version_path = version_path;
             fr2.version_path = version_path;
+            // fr10's help item and results button open the same link and folder as Form1's own.
+            fr10.helpToolStripMenuItem.Click += onLineHelpToolStripMenuItem1_Click_1;
+            fr10.button_res.Click += button_risultati_Click;
         }
 
         /// <summary>

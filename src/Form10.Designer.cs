@@ -108,7 +108,6 @@ namespace WindowsFormsApplication3
             this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
             this.helpToolStripMenuItem.Size = new System.Drawing.Size(44, 20);
             this.helpToolStripMenuItem.Text = "Help";
-            this.helpToolStripMenuItem.Click += new System.EventHandler(this.helpToolStripMenuItem_Click);
             // 
             // chiudiToolStripMenuItem
             // 
@@ -343,7 +342,6 @@ namespace WindowsFormsApplication3
             this.button_res.TabIndex = 11;
             this.button_res.Text = "Report";
             this.button_res.UseVisualStyleBackColor = true;
-            this.button_res.Click += new System.EventHandler(this.button_res_Click);
             // 
             // linkLabel2
             // 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -285,27 +284,6 @@ namespace WindowsFormsApplication3
             Bitmap bmp = new Bitmap(chart.Width, chart.Height);
             chart.DrawToBitmap(bmp, new Rectangle(0, 0, chart.Width, chart.Height));
             Clipboard.SetImage(bmp);
-        }
-
-        private void button_res_Click(object sender, EventArgs e)
-        {
-            string FolderName = Form3.cartella_risultati;
-
-            // get windows folder (usually c:/windows)
-            string WinDir = Environment.GetEnvironmentVariable("WINDIR");
-            // use process.start to start the folder
-            Process Prs = new Process();
-            Prs.StartInfo.FileName = WinDir + @"\explorer.exe";
-            Prs.StartInfo.Arguments = FolderName;
-            Prs.Start();
-        }
-
-        private void helpToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            // Mono 6.8 never reaches its xdg-open fallback for a name that is no program
-            // (mono/mono#19836, Win32Exception): the link is then handed to xdg-open itself.
-            try { Process.Start(new ProcessStartInfo(link_aiuto)); }
-            catch (System.ComponentModel.Win32Exception) { Process.Start("xdg-open", "\"" + link_aiuto + "\""); }
         }
 
         private void demoToolStripMenuItem_Click(object sender, EventArgs e)

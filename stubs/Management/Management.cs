@@ -43,9 +43,6 @@ namespace System.Management
                 ManagementObject porta = new ManagementObject();
                 porta.Proprieta["DeviceID"] = @"FTDIBUS\VID_0403+PID_6001+FT" + n.ToString("D6") + @"A\0000";
                 porta.Proprieta["Name"] = "USB Serial Port (COM" + n + ")";
-                porta.Proprieta["Caption"] = porta.Proprieta["Name"];
-                porta.Proprieta["Status"] = "OK";
-                porta.Proprieta["ConfigManagerErrorCode"] = 0u;
                 trovati.Add(porta);
             }
             return new ManagementObjectCollection(trovati);
