@@ -57,6 +57,9 @@ namespace WindowsFormsApplication3
                                 }
                                 serialPort1.PortName=FriendlyName;
                                 serialPort1.ReceivedBytesThreshold =1;
+                                // Removed first, so a port reopened on a later tick still runs the
+                                // handler once for each arrival.
+                                serialPort1.DataReceived -= new SerialDataReceivedEventHandler(serialPort1_DataReceived);
                                 serialPort1.DataReceived += new SerialDataReceivedEventHandler(serialPort1_DataReceived);
                                 try
                                 {

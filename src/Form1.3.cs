@@ -63,10 +63,10 @@ namespace WindowsFormsApplication3
                             serial_number[1] = (char)sBuffer[4];
                             serial_number[2] = (char)sBuffer[5];
                             serial_number[3] = (char)sBuffer[6];
-                            // Each of parts 0x31 to 0x34 adds a distinct power of two (2, 4, 8,
-                            // 16). Their total of 30 is what lets part 0x35 finish the device-info
-                            // update.
-                            contatore_menu += 2;
+                            // Each of parts 0x31 to 0x34 sets its own bit (2, 4, 8, 16), and
+                            // 0x31, the first, starts the sequence afresh. All four (30) let part
+                            // 0x35 finish the device-info update; a resent part counts once.
+                            contatore_menu = 2;
                         }
                         else if (sBuffer[8] == 0x32)
                         {
@@ -77,7 +77,7 @@ namespace WindowsFormsApplication3
                             serial_number[5] = (char)sBuffer[4];
                             serial_number[6] = (char)sBuffer[5];
                             serial_number[7] = (char)sBuffer[6];
-                            contatore_menu += 4;
+                            contatore_menu |= 4;
 
                         }
                         else if (sBuffer[8] == 0x33)
@@ -87,12 +87,12 @@ namespace WindowsFormsApplication3
                             m_dec = (byte)sBuffer[4];
                             m_q = sBuffer[5];
                             rh_ref_ass = sBuffer[6];
-                            contatore_menu += 8;
+                            contatore_menu |= 8;
                         }
                         else if (sBuffer[8] == 0x34)
                         {
                             mese_orologio = Convert.ToInt32(String.Format("{0:x}", sBuffer[9]));
-                            contatore_menu += 16;
+                            contatore_menu |= 16;
 
                             rh_medio = (byte)sBuffer[3];
                             rh_delta = (int)(sBuffer[4] * 256 + sBuffer[5]);
@@ -112,9 +112,9 @@ namespace WindowsFormsApplication3
                         else if (sBuffer[8] == 0x35)
                         {
                             // Part 0x35 is applied only once contatore_menu has reached 30, that
-                            // is after the four earlier parts have been added. Otherwise the
-                            // serial and clock fields used below could still hold values from an
-                            // earlier sequence.
+                            // is after the four earlier parts of this sequence have come.
+                            // Otherwise the serial and clock fields used below could still hold
+                            // values from an earlier sequence.
                             if (contatore_menu >= 30)
                             {
                                 if (sBuffer[3] == 0)
@@ -427,9 +427,9 @@ namespace WindowsFormsApplication3
                             minuto2 = String.Format("{0:X}", sFat[sBuffer[1], 7]);
 
                             temp1 = default_datetime;
-                            // fat_corrotta counts month and day fields that fail to parse. Such a
-                            // field is skipped, and the entry is still listed but flagged with
-                            // listbox3_errore.
+                            // fat_corrotta counts month, day and time fields that fail to parse.
+                            // Such a field is skipped, and the entry is still listed but flagged
+                            // with listbox3_errore.
                             fat_corrotta = 0;
                             try
                             {
@@ -447,8 +447,15 @@ namespace WindowsFormsApplication3
                             {
                                 fat_corrotta++;
                             }
-                            temp1 = temp1.AddHours(Convert.ToInt32(ora1));
-                            temp1 = temp1.AddMinutes(Convert.ToInt32(minuto1));
+                            try
+                            {
+                                temp1 = temp1.AddHours(Convert.ToInt32(ora1));
+                                temp1 = temp1.AddMinutes(Convert.ToInt32(minuto1));
+                            }
+                            catch
+                            {
+                                fat_corrotta++;
+                            }
 
                             temp2 = default_datetime;
                             try
@@ -467,8 +474,15 @@ namespace WindowsFormsApplication3
                             {
                                 fat_corrotta++;
                             }
-                            temp2 = temp2.AddHours(Convert.ToInt32(ora2));
-                            temp2 = temp2.AddMinutes(Convert.ToInt32(minuto2));
+                            try
+                            {
+                                temp2 = temp2.AddHours(Convert.ToInt32(ora2));
+                                temp2 = temp2.AddMinutes(Convert.ToInt32(minuto2));
+                            }
+                            catch
+                            {
+                                fat_corrotta++;
+                            }
 
                             // A summary entry stores no year. An end month earlier than the start
                             // month means the measurement crossed New Year, so the start is placed
@@ -600,11 +614,11 @@ namespace WindowsFormsApplication3
                                 temperatura_i <<= 8;
                                 temperatura_i |= dati[17, contatore];
                                 temperatura = temperatura_i;
-                                // The raw 16-bit reading is scaled to degrees Celsius, and the
-                                // +0.5 makes the later int truncation round to nearest. For raw
-                                // 26000: 175.72 × 26000 / 65536 = 69.71, minus 46.85 is 22.86,
-                                // plus 0.5 gives 23.36, stored as 23.
-                                temperatura = -46.85 + (175.72 * (temperatura / 65536)) + 0.5;
+                                // The raw 16-bit reading is scaled to degrees Celsius. For raw
+                                // 26000: 175.72 × 26000 / 65536 = 69.71, minus 46.85 is 22.86;
+                                // the whole degrees add 0.5 before the int truncation, so they
+                                // round to nearest: 23.
+                                temperatura = -46.85 + (175.72 * (temperatura / 65536));
                                 // Kept before the firmware offset. Full-data CSV writes it as the
                                 // inside temperature.
                                 temperatura_inside = temperatura;
@@ -614,16 +628,16 @@ namespace WindowsFormsApplication3
                                 {
                                     temperatura = temperatura - 3;
                                 }
-                                temperatura_i =(int)(temperatura);
+                                temperatura_i =(int)(temperatura + 0.5);
 
                                 umidita_i = 0;
                                 umidita_i |= dati[18, contatore];
                                 umidita_i <<= 8;
                                 umidita_i |= dati[19, contatore];
                                 umidita = umidita_i;
-                                // For raw 32768: 125 × 0.5 = 62.5, minus 6 plus 0.5 gives 57.
-                                umidita = -6 + (125 * (umidita / 65536)) + 0.5;
-                                umidita_i =(int)(umidita);
+                                // For raw 32768: 125 × 0.5 = 62.5, minus 6 gives 56.5, rounded to 57.
+                                umidita = -6 + (125 * (umidita / 65536));
+                                umidita_i =(int)(umidita + 0.5);
                                 // Absolute humidity always uses the unshifted temperature. For
                                 // firmware 84 to 199 the 3-degree offset is undone for the formula
                                 // and reapplied afterwards. The Magnus saturation pressure times
@@ -651,14 +665,14 @@ namespace WindowsFormsApplication3
                                 // first record so that record seeds the mean. Later values are
                                 // weighted so every record counts equally.
                                 if (count_media_t == 1)
-                                    media_t = (int)temperatura;
+                                    media_t = (int)(temperatura + 0.5);
                                 else
-                                    media_t = (media_t * (count_media_t - 1) + (int)temperatura) / count_media_t;
+                                    media_t = (media_t * (count_media_t - 1) + (int)(temperatura + 0.5)) / count_media_t;
 
                                 if (count_media_rh == 1)
-                                    media_rh = (int)umidita;
+                                    media_rh = (int)(umidita + 0.5);
                                 else
-                                    media_rh = (media_rh * (count_media_rh - 1) + (int)umidita) / count_media_rh;
+                                    media_rh = (media_rh * (count_media_rh - 1) + (int)(umidita + 0.5)) / count_media_rh;
 
                                 if (count_media_p == 1)
                                     media_p = (int)(pressione_f * 1000);
@@ -785,8 +799,10 @@ namespace WindowsFormsApplication3
                                         {
                                          // In full-data mode with continuous saving, all 256 raw
                                          // rows of the record are appended as one line to
-                                         // TEST_FILE.csv in the results folder. This write is
-                                         // outside the try below.
+                                         // TEST_FILE.csv in the results folder. A failure here is
+                                         // shown and the record still goes to the CSV file below.
+                                         try
+                                         {
                                          StreamWriter f = new StreamWriter(Form3.cartella_risultati + "\\TEST_FILE.csv", true);
                                             for (int i = 0; i < 256; i++)
                                             {
@@ -795,6 +811,16 @@ namespace WindowsFormsApplication3
 
                                             f.Write("\r\n");
                                             f.Close();
+                                         }
+                                         catch (SystemException ex)
+                                         {
+                                             MessageBox.Show(
+                                                    ex.Message + "\n\r" + ex.Source + "\n\r" + ex.StackTrace,
+                                                    "Error - Please report this information to technical service",
+                                                    MessageBoxButtons.OK,
+                                                    MessageBoxIcon.Error
+                                                    );
+                                         }
                                         }
 
                                         try
@@ -980,15 +1006,15 @@ namespace WindowsFormsApplication3
 
                                             if (udmtemp == 0)
                                             {
-                                                f1.Write(((int)temperatura).ToString() + ";");//temp
+                                                f1.Write(((int)(temperatura + 0.5)).ToString() + ";");//temp
                                             }
                                             else if (udmtemp == 1)
                                             {
                                                 temp_curie = (double)temperatura;
                                                 // Celsius to Fahrenheit, so 20 becomes 68. The
-                                                // result is then truncated to int.
+                                                // result is then rounded to int.
                                                 temp_curie = (temp_curie * 1.8) + 32;
-                                                f1.Write(((int)temp_curie).ToString() + ";");
+                                                f1.Write(((int)(temp_curie + 0.5)).ToString() + ";");
                                             }
 
                                             if (mostraRHEBARToolStripMenuItem.Checked)

@@ -3,8 +3,8 @@ namespace WindowsFormsApplication3
     partial class Form1
     {
         /// <summary>
-        /// Checking shows series 1 and its legend entry. Unchecking hides series 1 and also
-        /// disables series 6, but checking does not turn series 6 back on.
+        /// Checking shows series 1 and its legend entry, and series 6, its uncertainty, when
+        /// checkBox2 asks for it. Unchecking hides series 1 and also disables series 6.
         /// </summary>
         private void checkBox3_CheckedChanged(object sender, System.EventArgs e)
         {
@@ -12,6 +12,7 @@ namespace WindowsFormsApplication3
             {
                 chart11.Series[1].IsVisibleInLegend = true;
                 chart11.Series[1].Enabled = true;
+                chart11.Series[6].Enabled = checkBox2.Checked;
             }
             else
             {
@@ -28,8 +29,8 @@ namespace WindowsFormsApplication3
         }
 
         /// <summary>
-        /// Checking shows series 0, the concentration. Unchecking hides it and its uncertainty,
-        /// series 5, as checkBox3 does for the mean.
+        /// Checking shows series 0, the concentration, and series 5, its uncertainty, when
+        /// checkBox2 asks for it. Unchecking hides both, as checkBox3 does for the mean.
         /// </summary>
         private void checkBox4_CheckedChanged(object sender, System.EventArgs e)
         {
@@ -37,6 +38,7 @@ namespace WindowsFormsApplication3
             {
                 chart11.Series[0].IsVisibleInLegend = true;
                 chart11.Series[0].Enabled = true;
+                chart11.Series[5].Enabled = checkBox2.Checked;
             }
             else
             {
@@ -307,6 +309,9 @@ namespace WindowsFormsApplication3
                 System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(chart11.Width, chart11.Height);
                 chart11.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, chart11.Width, chart11.Height));
                 e.Graphics.DrawImage(bmp, 50, 600, 727, 400);
+                bmp.Dispose();
+                time.Dispose(); time_titolo.Dispose(); time_sinistra.Dispose(); tempo_normale.Dispose(); tempo_neretto.Dispose();
+                pen_rosso.Dispose(); solid.Dispose();
             }
             else
             {
@@ -441,6 +446,9 @@ namespace WindowsFormsApplication3
                 System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(chart11.Width, chart11.Height);
                 chart11.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, chart11.Width, chart11.Height));
                 e.Graphics.DrawImage(bmp, 50, 625, 725, 400);
+                bmp.Dispose();
+                time.Dispose(); time_titolo.Dispose(); time_sinistra.Dispose(); tempo_normale.Dispose(); tempo_neretto.Dispose();
+                pen_rosso.Dispose(); solid.Dispose();
             }
         }
 

@@ -193,7 +193,18 @@ namespace WindowsFormsApplication3
             request.Timeout = 5000; //5 secondi
 
 
-            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+            HttpWebResponse response;
+            try
+            {
+                response = (HttpWebResponse)request.GetResponse();
+            }
+            catch (WebException ex)
+            {
+                // Unreachable, timed out or refused (401 for a wrong key): the message is shown
+                // and stringa_res keeps what it held.
+                MessageBox.Show(ex.Message, message_attenzione);
+                return;
+            }
 
             // create stream reader
             Encoding enc = Encoding.ASCII;
@@ -422,8 +433,8 @@ string FolderName = Form3.cartella_risultati;
             chart11.ChartAreas[0].Axes[1].Title = chart_assey1;
 
             // Axes[1] is the primary Y axis. The temperature and pressure methods write their
-            // titles to the same axis of fr10.chart, so the title shown is the one from the last
-            // call.
+            // titles to the secondary one, Axes[3], of fr10.chart, so the title shown there is the
+            // one from the last call until Form10 draws its data.
             fr10.assey1 = fr10.assey1.Replace("[pCi/l]", "[Bq/m^3]");
             fr10.chart.ChartAreas[0].Axes[1].Title = fr10.assey1;
 
@@ -520,7 +531,7 @@ string FolderName = Form3.cartella_risultati;
             radioButton1.Text = temp_datagrid;
 
             fr10.assey2_temp = fr10.assey2_temp.Replace("[°F]", "[°C]");
-            fr10.chart.ChartAreas[0].Axes[1].Title = fr10.assey2_temp;
+            fr10.chart.ChartAreas[0].Axes[3].Title = fr10.assey2_temp;
 
             // The secondary Y axis spans 5..40 in Celsius and 30..150 in Fahrenheit. For example,
             // 5 °C is 41 °F and 40 °C is 104 °F, so the Fahrenheit span covers the same readings.
@@ -557,7 +568,7 @@ string FolderName = Form3.cartella_risultati;
             radioButton1.Text = temp_datagrid;
 
             fr10.assey2_temp = fr10.assey2_temp.Replace("[°C]", "[°F]");
-            fr10.chart.ChartAreas[0].Axes[1].Title = fr10.assey2_temp;
+            fr10.chart.ChartAreas[0].Axes[3].Title = fr10.assey2_temp;
 
             chart11.ChartAreas[0].AxisY2.Maximum = 150;
             chart11.ChartAreas[0].AxisY2.Minimum = 30;
@@ -594,7 +605,7 @@ string FolderName = Form3.cartella_risultati;
             radioButton3.Text = temp_datagrid;
 
             fr10.assey2_pres = fr10.assey2_pres.Replace("[inHg]", "[mbar]");
-            fr10.chart.ChartAreas[0].Axes[1].Title = fr10.assey2_pres;
+            fr10.chart.ChartAreas[0].Axes[3].Title = fr10.assey2_pres;
 
             // The range is 900..1100 mbar, or 25..35 inHg in carica_inHg. For example, 900 mbar is
             // about 26.6 inHg and 1100 mbar about 32.5 inHg, so both ranges cover the same span.
@@ -631,7 +642,7 @@ string FolderName = Form3.cartella_risultati;
             radioButton3.Text = temp_datagrid;
 
             fr10.assey2_pres = fr10.assey2_pres.Replace("[mbar]", "[inHg]");
-            fr10.chart.ChartAreas[0].Axes[1].Title = fr10.assey2_pres;
+            fr10.chart.ChartAreas[0].Axes[3].Title = fr10.assey2_pres;
 
             chart11.ChartAreas[0].AxisY2.Maximum = 35;
             chart11.ChartAreas[0].AxisY2.Minimum = 25;

@@ -364,6 +364,7 @@ namespace WindowsFormsApplication3
             // closed.
             Form12 fr = new Form12(serialPort1, fr2);
             fr.ShowDialog();
+            fr.Dispose();
         }
 
         private void exportConfigToolStripMenuItem_Click(object sender, EventArgs e)

@@ -681,10 +681,10 @@ namespace WindowsFormsApplication3
                 // waiting, nothing is read, and the partial frame stays in the port's receive
                 // buffer for a later event. For example, if 7 bytes arrive and then 5 more, the
                 // first event reads nothing and the second reads 10, leaving 2.
-                if (serialPort1.BytesToRead >= 10)
+                while (serialPort1.BytesToRead >= 10)
                 {
-                    // Only one frame is taken per event. With 25 bytes waiting, the first 10 are
-                    // read here and the other 15 stay queued until a later event.
+                    // Every whole frame waiting is taken. With 25 bytes waiting, two frames are
+                    // read here and the other 5 stay queued until a later event.
                     serialPort1.Read(sBuffer1, 0, 10);
                     // sBuffer1 is the same array for every frame and is overwritten by the next
                     // Read, so income_serial has to copy anything it needs after it returns.

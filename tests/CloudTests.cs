@@ -19,7 +19,7 @@ namespace Tests
     {
         static readonly string config = typeof(CosmServer).Assembly.Location + ".config";
         readonly string setting = Path.Combine(Path.GetDirectoryName(config), "cosm.config");
-        readonly int pid;
+        public readonly int pid;
 
         public CosmServer()
         {
@@ -47,6 +47,9 @@ namespace Tests
 
     public class CloudTests : IClassFixture<CosmServer>
     {
+        readonly CosmServer cosm;
+        public CloudTests(CosmServer cosm) { this.cosm = cosm; }
+
         /// <summary>A time of day "day" counted from 1 April 2013 UTC, in local time as the date pickers hold it.</summary>
         static DateTime Utc(int day, int hour) { return new DateTime(2013, 4, 1, hour, 0, 0, DateTimeKind.Utc).AddDays(day - 1).ToLocalTime(); }
 
@@ -154,6 +157,19 @@ namespace Tests
             Assert.Empty(Ui.TakeMessages());
             Assert.Equal(75, csv.Split('\n').Length - 1);
             Assert.StartsWith("2013-04-20T14:00:00.000000Z,74\n", csv);
+
+            // The service paused: the request times out, the error is shown and nothing is kept.
+            Process.Start("kill", "-STOP " + cosm.pid).WaitForExit();
+            try
+            {
+                App.Click(f, "hTTPToolStripMenuItem");
+            }
+            finally
+            {
+                Process.Start("kill", "-CONT " + cosm.pid).WaitForExit();
+            }
+            Assert.Single(Ui.TakeMessages(), m => m.StartsWith(Ui.Get<string>(f, "message_attenzione") + "|"));
+            Assert.Same(csv, Ui.Get<string>(f, "stringa_res"));
             App.Close(f);
         }
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -27,6 +28,35 @@ namespace Tests
                 Assert.Equal("No device", Text(f, "toolStripTextBox15"));
                 Assert.Equal(3, Ui.Run(() => List(f, "listBox3").Items.Count));
                 App.Close(f);
+            }
+        }
+
+        [Fact]
+        public void Frames_that_arrive_together_are_all_read_and_each_reopening_keeps_one_handler()
+        {
+            // COM5 is the near end of a bare socat pseudo-terminal; the test is the device on socat's standard streams.
+            string work = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            var socat = Process.Start(new ProcessStartInfo("socat", "PTY,link=COM5,raw,echo=0 STDIO")
+                { WorkingDirectory = work, UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true });
+            try
+            {
+                Ui.WaitFor(() => File.Exists(Path.Combine(work, "COM5")));
+                var f = App.Start(work);
+                // timer1 opens COM5 and sends F (18 bytes); both parts of summary entry 1 then come in one write.
+                Stream far = socat.StandardOutput.BaseStream;
+                for (int n = 0; n < 18; n += far.Read(new byte[18], 0, 18 - n)) { }
+                byte[] burst = { 0, 1, 7, 0x11, 0x30, 0x15, 0x05, 0x12, 0x01, 0x15, 1, 1, 7, 0x05, 0, 40, 0, 41, 0, 0 };
+                socat.StandardInput.BaseStream.Write(burst, 0, burst.Length);
+                socat.StandardInput.BaseStream.Flush();
+                Ui.WaitFor(() => List(f, "listBox3").Items.Count == 1, 5);
+                // No dongle answers, so timer1 reopens COM5 each second.
+                System.Threading.Thread.Sleep(2500);
+                Assert.Single(Ui.Get<Delegate>(Ui.Get<object>(f, "serialPort1"), "DataReceived").GetInvocationList());
+                App.Close(f);
+            }
+            finally
+            {
+                socat.Kill();
             }
         }
 
@@ -91,8 +121,8 @@ namespace Tests
                 {
                     var grid = App.Control<DataGridView>(f, "dataGridView1");
                     Assert.Equal(26, grid.Rows.Count);
-                    // 11-30 15:05: 170 ± 25, mean 170 ± 28, max 174 ± 27, 22.7 °C (shown with Form1's +0.5).
-                    Assert.Equal(new object[] { "15:05:00", "30/11/" + DateTime.Now.Year, "170", "25", "170", "28", "174", "27", "23.20", "--", "--" },
+                    // 11-30 15:05: 170 ± 25, mean 170 ± 28, max 174 ± 27, 22.7 °C (23 in the CSV's whole degrees).
+                    Assert.Equal(new object[] { "15:05:00", "30/11/" + DateTime.Now.Year, "170", "25", "170", "28", "174", "27", "22.70", "--", "--" },
                         grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
                     Assert.Equal(26, App.Control<System.Windows.Forms.DataVisualization.Charting.Chart>(f, "chart11").Series[0].Points.Count);
                     Assert.True(App.Control<Button>(f, "button_pdf").Enabled);

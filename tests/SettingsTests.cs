@@ -221,6 +221,16 @@ namespace Tests
                 string csv = Ui.Get<string>(f, "file_salvataggio");
                 Assert.StartsWith(Form3.cartella_risultati + "\\", csv);
                 Assert.Equal(3 + 5, File.ReadAllLines(csv).Length);
+
+                // TEST_FILE.csv that cannot be written: each record shows the error and still reaches the CSV file.
+                File.Delete(test_file);
+                Directory.CreateDirectory(test_file);
+                Ui.TakeMessages();
+                App.Click(f, "button4");
+                Ui.WaitFor(() => !Ui.Get<bool>(f, "in_downloading"), 60);
+                Directory.Delete(test_file);
+                Assert.Equal(5, Ui.TakeMessages().Count(m => m.StartsWith("Error - Please report")));
+                Assert.Equal(3 + 5, File.ReadAllLines(Ui.Get<string>(f, "file_salvataggio")).Length);
                 Close(f);
             }
         }

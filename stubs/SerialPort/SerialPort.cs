@@ -244,15 +244,9 @@ namespace System.IO.Ports
                         s.in_evento = true;
                         try
                         {
-                            // As the real port raises an event for each arrival, bytes that came in
-                            // while a handler was busy get events of their own.
-                            int prima;
-                            do
-                            {
-                                lock (blocco) { prima = (int)s.ricevuti.Length - s.letti; }
-                                gestore(this, new SerialDataReceivedEventArgs(SerialData.Chars));
-                                lock (blocco) { presenti = (int)s.ricevuti.Length - s.letti; }
-                            } while (!s.chiusa && presenti < prima && presenti >= receivedBytesThreshold);
+                            // One event for each arrival, as the real port raises: bytes the handler
+                            // leaves wait for the next arrival.
+                            gestore(this, new SerialDataReceivedEventArgs(SerialData.Chars));
                         }
                         finally
                         {
