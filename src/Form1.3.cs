@@ -615,9 +615,9 @@ namespace WindowsFormsApplication3
                                 temperatura_i |= dati[17, contatore];
                                 temperatura = temperatura_i;
                                 // The raw 16-bit reading is scaled to degrees Celsius. For raw
-                                // 26000: 175.72 × 26000 / 65536 = 69.71, minus 46.85 is 22.86;
-                                // the whole degrees add 0.5 before the int truncation, so they
-                                // round to nearest: 23.
+                                // 26000: 175.72 × 26000 / 65536 = 69.71, minus 46.85 is 22.86.
+                                // temperatura_i, the whole degrees that the mean and the CSV use,
+                                // adds 0.5 before the int truncation, so it rounds to nearest: 23.
                                 temperatura = -46.85 + (175.72 * (temperatura / 65536));
                                 // Kept before the firmware offset. Full-data CSV writes it as the
                                 // inside temperature.
@@ -665,14 +665,14 @@ namespace WindowsFormsApplication3
                                 // first record so that record seeds the mean. Later values are
                                 // weighted so every record counts equally.
                                 if (count_media_t == 1)
-                                    media_t = (int)(temperatura + 0.5);
+                                    media_t = temperatura_i;
                                 else
-                                    media_t = (media_t * (count_media_t - 1) + (int)(temperatura + 0.5)) / count_media_t;
+                                    media_t = (media_t * (count_media_t - 1) + temperatura_i) / count_media_t;
 
                                 if (count_media_rh == 1)
-                                    media_rh = (int)(umidita + 0.5);
+                                    media_rh = umidita_i;
                                 else
-                                    media_rh = (media_rh * (count_media_rh - 1) + (int)(umidita + 0.5)) / count_media_rh;
+                                    media_rh = (media_rh * (count_media_rh - 1) + umidita_i) / count_media_rh;
 
                                 if (count_media_p == 1)
                                     media_p = (int)(pressione_f * 1000);
@@ -1006,7 +1006,7 @@ namespace WindowsFormsApplication3
 
                                             if (udmtemp == 0)
                                             {
-                                                f1.Write(((int)(temperatura + 0.5)).ToString() + ";");//temp
+                                                f1.Write(temperatura_i.ToString() + ";");//temp
                                             }
                                             else if (udmtemp == 1)
                                             {

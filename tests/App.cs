@@ -48,7 +48,8 @@ namespace Tests
 
         public static void Close(Form1 f)
         {
-            // Dialogs shown with an owner are not disposed with it; Mono's finalizers would.
+            // Dialogs shown with an owner (ShowDialog(this)) are not disposed with it; finalized at exit,
+            // they would reach their disposed owner after GDI+ has shut down, which ends mono.
             Ui.Run(() => { foreach (Form d in f.OwnedForms) d.Dispose(); f.Dispose(); });
             GC.Collect();
         }

@@ -13,14 +13,6 @@ namespace Tests
     {
         static readonly string Opened = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "opened.txt");
 
-        // Form1 does not dispose the dialogs it owns (ShowDialog(this)); finalized at exit, they
-        // reach their disposed owner after GDI+ has shut down, which ends mono with a fatal error.
-        static void Close(Form1 f)
-        {
-            Ui.Run(() => { foreach (Form d in f.OwnedForms) d.Dispose(); });
-            App.Close(f);
-        }
-
         static string Text(Form1 f, string name) { return Ui.Run(() => App.Control<ToolStripItem>(f, name).Text); }
 
         /// <summary>
@@ -50,7 +42,7 @@ namespace Tests
         {
             var f = App.Start();
             Assert.Equal(new[] { R1.message_attenzione_it + "|" + R1.message_no_seriale_it }, Register(f, "", 1));
-            Close(f);
+            App.Close(f);
         }
 
         [Fact]
@@ -58,7 +50,7 @@ namespace Tests
         {
             var f = App.Start();
             Assert.Equal(new[] { R1.message_attenzione_it + "|" + R1.message_seriale_invalido_it }, Register(f, "RN7KQ2M9D4", 1));
-            Close(f);
+            App.Close(f);
         }
 
         [Fact]
@@ -70,12 +62,12 @@ namespace Tests
                 Assert.Empty(Register(f, "AB12CD34EF5", 1));
                 Assert.Equal(R.form1_menu_chiudi_en, Text(f, "esciToolStripMenuItem"));
                 Assert.Equal("inglese", File.ReadAllText(Path.Combine(App.Config, "Lingua.txt")).Trim());
-                Close(f);
+                App.Close(f);
 
                 f = App.Start();
                 Assert.Equal(R.form1_menu_chiudi_en, Text(f, "esciToolStripMenuItem"));
                 Assert.Equal("AB12CD34EF5", new string(Ui.Get<char[]>(f, "product_key_local")));
-                Close(f);
+                App.Close(f);
             }
             finally
             {
@@ -92,7 +84,7 @@ namespace Tests
             Answer<Form6>(d => shown = d.richTextBox1.Text);
             App.Click(f, "changelogToolStripMenuItem");
             Assert.Contains("Registro delle modifiche", shown);
-            Close(f);
+            App.Close(f);
         }
 
         [Fact]
@@ -104,7 +96,7 @@ namespace Tests
             App.Click(f, "informazioniSuToolStripMenuItem1");
             Assert.StartsWith(R.form4_titolo_it + " ", shown);
             Assert.Contains("|" + R.form4_label_it + " ", shown);
-            Close(f);
+            App.Close(f);
         }
 
         [Fact]
@@ -120,7 +112,7 @@ namespace Tests
                 App.Click(f, "button_risultati");
                 Ui.WaitFor(() => File.ReadAllLines(Opened).Length == 2);
                 Assert.Equal(new[] { R.form10_linkaiuto_it, Form3.cartella_risultati }, File.ReadAllLines(Opened));
-                Close(f);
+                App.Close(f);
             }
         }
 
@@ -154,7 +146,7 @@ namespace Tests
 
                 Import(f, text);
                 Ui.WaitFor(() => InfoBoxes(f).SequenceEqual(exported));
-                Close(f);
+                App.Close(f);
             }
         }
 
@@ -168,7 +160,7 @@ namespace Tests
                 Ui.TakeMessages();
                 Import(f, "Config\n\r\n\rRS099999999\n\r3\n\r25\n\r12\n\r45\n\r1234\n\r55\n\r80\n\r10.5\n\r6\n\r0");
                 Assert.Equal(new[] { R.message_attenzione_it + "|" + R.message_seriale_errato_it }, Ui.TakeMessages());
-                Close(f);
+                App.Close(f);
             }
         }
 
@@ -180,7 +172,7 @@ namespace Tests
             Assert.True(Ui.Run(() => App.Control<ToolStripItem>(f, "debugToolStripMenuItem1").Available));
             App.Click(f, "debugModeOFFToolStripMenuItem1");
             Assert.False(Ui.Run(() => App.Control<ToolStripItem>(f, "debugToolStripMenuItem1").Available));
-            Close(f);
+            App.Close(f);
         }
 
         [Fact]
@@ -198,7 +190,7 @@ namespace Tests
                 Ui.WaitFor(() => (frames = App.Control<ListBox>(f, "listBox3").Items.Cast<object>().Select(i => i.ToString().Split(' ')).ToArray()).Any(answer));
                 int end = Array.FindIndex(frames, b => answer(b));
                 Assert.Equal(new[] { "49", "50", "51", "52", "54", "53" }, frames.Skip(end - 5).Take(6).Select(b => b[8]));
-                Close(f);
+                App.Close(f);
             }
         }
 
@@ -231,7 +223,7 @@ namespace Tests
                 Directory.Delete(test_file);
                 Assert.Equal(5, Ui.TakeMessages().Count(m => m.StartsWith("Error - Please report")));
                 Assert.Equal(3 + 5, File.ReadAllLines(Ui.Get<string>(f, "file_salvataggio")).Length);
-                Close(f);
+                App.Close(f);
             }
         }
     }
