@@ -48,7 +48,7 @@ namespace WindowsFormsApplication3
                 return;
             }
 
-            // Calibration, as inviaTaraturaToolStripMenuItem1_Click (Form1.4.cs).
+            // Calibration, as inviaTaraturaToolStripMenuItem1_Click (Form1.ChartAndPrint.cs).
             byte set_m_int = (byte)int.Parse(valori[1]);
             byte set_m_dec = (byte)int.Parse(valori[2]);
             byte set_m_q = (byte)int.Parse(valori[3]);
@@ -84,7 +84,7 @@ namespace WindowsFormsApplication3
                 porta.Write(buffer_out, i, 1);
             }
 
-            // Threshold, as imposta_Sogliatura (Form1.8.cs).
+            // Threshold, as imposta_Sogliatura (Form1.MenusAndUnits.cs).
             buffer_out[0] = 0; buffer_out[1] = 0;
             buffer_out[2] = 1; buffer_out[3] = (byte)target; buffer_out[4] = 1; buffer_out[5] = (byte)sogliatura;
             buffer_out[6] = 0; buffer_out[7] = 0; buffer_out[8] = 0; buffer_out[9] = 0; buffer_out[10] = 0;

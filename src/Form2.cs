@@ -9,7 +9,7 @@ namespace WindowsFormsApplication3
     {
         // Set by Form1 after construction.
         public string version_path;
-        // Set by Form1 when a device has sent its info (Form1.3.cs): 1 and the device's serial.
+        // Set by Form1 when a device has sent its info (Form1.Receive.cs): 1 and the device's serial.
         public int contatore_dispositivi_connessi;
         public string seriale_dispositivi_connessi;
         // Image file used as logo by the complete PDF report; starts as the placeholder in Config.

@@ -1,5 +1,5 @@
 // Stand-in for the radon monitor (stand-in 4 of DESIGN.md): no such device can be had here. These are
-// the device's encodings, each the inverse of what Form1.3.cs income_serial does with the bytes, so that every value
+// the device's encodings, each the inverse of what Form1.Receive.cs income_serial does with the bytes, so that every value
 // of the memory file decodes there to that value.
 using System;
 

@@ -7,7 +7,7 @@
 // for F the letter and buff[1..17]). Payload byte k is buffer_out[k + 2].
 //   F  hello/reset: dongle (3 frames), device info, summary. An F that comes while the device sends its dongle
 //      or within FINESTRA_ECO_MS after it is the one Form1 sends when its licence check refuses the dongle
-//      (Form1.3.cs): it gets the device-info cycle alone, so there is one refusal per connection or reset and
+//      (Form1.Receive.cs): it gets the device-info cycle alone, so there is one refusal per connection or reset and
 //      listBox3 never lists an entry twice. F's already queued behind an F are answered by that one answer.
 //   B  start a measurement: start buffer_out[9..12] (month, day, hour, minute BCD), end buffer_out[14..17]; a new
 //      entry with no records yet (the stand-in does not measure: records are only those of the memory file), its

@@ -31,7 +31,7 @@
 // Any month, day, hour or minute may be written 0xNN instead: that raw byte is sent as it is (a worn device's
 // non-BCD value); otherwise a value is sent as two BCD digits.
 //
-// Encoding, as Form1.3.cs income_serial decodes: temperature raw = the smallest 16-bit value whose
+// Encoding, as Form1.Receive.cs income_serial decodes: temperature raw = the smallest 16-bit value whose
 // -46.85 + 175.72 * raw / 65536 (- 3 for firmware bytes 84-199) is at least the file's value, so Form1's
 // temperatura is the file's value + its own +0.5 rounding step (to 0.003) and (int)temperatura the value rounded;
 // humidity likewise with -6 + 125 * raw / 65536 (umidita_i = the value rounded); pressure raw such that
