@@ -217,12 +217,12 @@ namespace WindowsFormsApplication3
                 e.Graphics.DrawRectangle(pen_rosso, 85, 260, 315, 275);
                 e.Graphics.DrawRectangle(pen_rosso, 85, 260, 660, 75);
 
-                e.Graphics.DrawString("Test report", time_titolo, System.Drawing.Brushes.Black, (float)100, (float)130);
+                e.Graphics.DrawString("Test report", time_titolo, System.Drawing.Brushes.Black, 100, 130);
 
-                e.Graphics.DrawString(draw_strumento, tempo_neretto, System.Drawing.Brushes.Black, (float)100, (float)275);
-                e.Graphics.DrawString("RStone", tempo_normale, System.Drawing.Brushes.Black, (float)415, (float)275);
+                e.Graphics.DrawString(draw_strumento, tempo_neretto, System.Drawing.Brushes.Black, 100, 275);
+                e.Graphics.DrawString("RStone", tempo_normale, System.Drawing.Brushes.Black, 415, 275);
 
-                e.Graphics.DrawString("Serial Number:", tempo_neretto, System.Drawing.Brushes.Black, (float)100, (float)300);
+                e.Graphics.DrawString("Serial Number:", tempo_neretto, System.Drawing.Brushes.Black, 100, 300);
 
                 // Live data is converted to the chosen units and formatted here. CSV-imported
                 // values are printed with default ToString and no unit conversion.
@@ -247,61 +247,61 @@ namespace WindowsFormsApplication3
 
                     // The live serial number is printed from index 10 down to 0. The CSV serial
                     // below is printed from 0 up to 10. Both need at least 11 elements.
-                    e.Graphics.DrawString(serial_number[10].ToString() + serial_number[9].ToString() + serial_number[8].ToString() + serial_number[7].ToString() + serial_number[6].ToString() + serial_number[5].ToString() + serial_number[4].ToString() + serial_number[3].ToString() + serial_number[2].ToString() + serial_number[1].ToString() + serial_number[0].ToString(), tempo_normale, System.Drawing.Brushes.Black, (float)415, (float)300);
+                    e.Graphics.DrawString(serial_number[10].ToString() + serial_number[9].ToString() + serial_number[8].ToString() + serial_number[7].ToString() + serial_number[6].ToString() + serial_number[5].ToString() + serial_number[4].ToString() + serial_number[3].ToString() + serial_number[2].ToString() + serial_number[1].ToString() + serial_number[0].ToString(), tempo_normale, System.Drawing.Brushes.Black, 415, 300);
 
-                    e.Graphics.DrawString(draw_periodo, tempo_neretto, System.Drawing.Brushes.Black, (float)100, (float)350);
+                    e.Graphics.DrawString(draw_periodo, tempo_neretto, System.Drawing.Brushes.Black, 100, 350);
                     // Row SelectedIndex + 1 of fat_datetime belongs to the selected list entry.
                     // Column 0 is the start and column 1 is the end. With no selection,
                     // SelectedIndex is -1 and row 0 is read.
-                    e.Graphics.DrawString(draw_inizio + fat_datetime[listBox3.SelectedIndex + 1, 0].ToString(formato_datetime), tempo_normale, System.Drawing.Brushes.Black, (float)420, (float)350);
-                    e.Graphics.DrawString(draw_fine + fat_datetime[listBox3.SelectedIndex + 1, 1].ToString(formato_datetime), tempo_normale, System.Drawing.Brushes.Black, (float)420, (float)375);
-                    e.Graphics.DrawString(draw_durata, tempo_neretto, System.Drawing.Brushes.Black, (float)100, (float)400);
+                    e.Graphics.DrawString(draw_inizio + fat_datetime[listBox3.SelectedIndex + 1, 0].ToString(formato_datetime), tempo_normale, System.Drawing.Brushes.Black, 420, 350);
+                    e.Graphics.DrawString(draw_fine + fat_datetime[listBox3.SelectedIndex + 1, 1].ToString(formato_datetime), tempo_normale, System.Drawing.Brushes.Black, 420, 375);
+                    e.Graphics.DrawString(draw_durata, tempo_neretto, System.Drawing.Brushes.Black, 100, 400);
 
                     // The cast to int truncates the duration, so a 47.9 hour span prints as "47
                     // h".
-                    e.Graphics.DrawString(((int)((fat_datetime[listBox3.SelectedIndex + 1, 1] - fat_datetime[listBox3.SelectedIndex + 1, 0]).TotalHours)).ToString() + " h", tempo_normale, System.Drawing.Brushes.Black, (float)420, (float)400);
+                    e.Graphics.DrawString(((int)((fat_datetime[listBox3.SelectedIndex + 1, 1] - fat_datetime[listBox3.SelectedIndex + 1, 0]).TotalHours)).ToString() + " h", tempo_normale, System.Drawing.Brushes.Black, 420, 400);
 
-                    e.Graphics.DrawString(draw_conc, tempo_neretto, System.Drawing.Brushes.Black, (float)100, (float)425);
-                    e.Graphics.DrawString((temp_curie).ToString(format_float_tabella) + " +/- " + (temp_curie1).ToString(format_float_tabella) + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, (float)420, (float)425);
+                    e.Graphics.DrawString(draw_conc, tempo_neretto, System.Drawing.Brushes.Black, 100, 425);
+                    e.Graphics.DrawString((temp_curie).ToString(format_float_tabella) + " +/- " + (temp_curie1).ToString(format_float_tabella) + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, 420, 425);
 
-                    e.Graphics.DrawString(draw_concmedia, tempo_neretto, System.Drawing.Brushes.Black, (float)100, (float)450);
-                    e.Graphics.DrawString((temp_curie2).ToString(format_float_tabella) + " +/- " + (temp_curie3).ToString(format_float_tabella) + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, (float)420, (float)450);
+                    e.Graphics.DrawString(draw_concmedia, tempo_neretto, System.Drawing.Brushes.Black, 100, 450);
+                    e.Graphics.DrawString((temp_curie2).ToString(format_float_tabella) + " +/- " + (temp_curie3).ToString(format_float_tabella) + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, 420, 450);
 
-                    e.Graphics.DrawString(draw_valmax, tempo_neretto, System.Drawing.Brushes.Black, (float)100, (float)475);
-                    e.Graphics.DrawString((temp_curie4).ToString(format_float_tabella) + " +/- " + (temp_curie5).ToString(format_float_tabella) + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, (float)420, (float)475);
+                    e.Graphics.DrawString(draw_valmax, tempo_neretto, System.Drawing.Brushes.Black, 100, 475);
+                    e.Graphics.DrawString((temp_curie4).ToString(format_float_tabella) + " +/- " + (temp_curie5).ToString(format_float_tabella) + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, 420, 475);
 
-                    e.Graphics.DrawString(draw_temp, tempo_neretto, System.Drawing.Brushes.Black, (float)100, (float)500);
-                    e.Graphics.DrawString(((int)(temp_curie6)).ToString() + " " + pdf_udm_temp, tempo_normale, System.Drawing.Brushes.Black, (float)420, (float)500);
+                    e.Graphics.DrawString(draw_temp, tempo_neretto, System.Drawing.Brushes.Black, 100, 500);
+                    e.Graphics.DrawString(((int)(temp_curie6)).ToString() + " " + pdf_udm_temp, tempo_normale, System.Drawing.Brushes.Black, 420, 500);
 
                 }
                 else
                 {
 
-                    e.Graphics.DrawString(serial_csv[0].ToString() + serial_csv[1].ToString() + serial_csv[2].ToString() + serial_csv[3].ToString() + serial_csv[4].ToString() + serial_csv[5].ToString() + serial_csv[6].ToString() + serial_csv[7].ToString() + serial_csv[8].ToString() + serial_csv[9].ToString() + serial_csv[10].ToString(), tempo_normale, System.Drawing.Brushes.Black, (float)415, (float)300);
+                    e.Graphics.DrawString(serial_csv[0].ToString() + serial_csv[1].ToString() + serial_csv[2].ToString() + serial_csv[3].ToString() + serial_csv[4].ToString() + serial_csv[5].ToString() + serial_csv[6].ToString() + serial_csv[7].ToString() + serial_csv[8].ToString() + serial_csv[9].ToString() + serial_csv[10].ToString(), tempo_normale, System.Drawing.Brushes.Black, 415, 300);
 
-                    e.Graphics.DrawString(draw_periodo, tempo_neretto, System.Drawing.Brushes.Black, (float)100, (float)350);
-                    e.Graphics.DrawString(draw_inizio + inizio_csv.ToString(formato_datetime), tempo_normale, System.Drawing.Brushes.Black, (float)420, (float)350);
-                    e.Graphics.DrawString(draw_fine + fine_csv.ToString(formato_datetime), tempo_normale, System.Drawing.Brushes.Black, (float)420, (float)375);
-                    e.Graphics.DrawString(draw_durata, tempo_neretto, System.Drawing.Brushes.Black, (float)100, (float)400);
+                    e.Graphics.DrawString(draw_periodo, tempo_neretto, System.Drawing.Brushes.Black, 100, 350);
+                    e.Graphics.DrawString(draw_inizio + inizio_csv.ToString(formato_datetime), tempo_normale, System.Drawing.Brushes.Black, 420, 350);
+                    e.Graphics.DrawString(draw_fine + fine_csv.ToString(formato_datetime), tempo_normale, System.Drawing.Brushes.Black, 420, 375);
+                    e.Graphics.DrawString(draw_durata, tempo_neretto, System.Drawing.Brushes.Black, 100, 400);
 
-                    e.Graphics.DrawString(((int)((fine_csv - inizio_csv).TotalHours)).ToString() + " h", tempo_normale, System.Drawing.Brushes.Black, (float)420, (float)400);
+                    e.Graphics.DrawString(((int)((fine_csv - inizio_csv).TotalHours)).ToString() + " h", tempo_normale, System.Drawing.Brushes.Black, 420, 400);
 
-                    e.Graphics.DrawString(draw_conc, tempo_neretto, System.Drawing.Brushes.Black, (float)100, (float)425);
-                    e.Graphics.DrawString(concentrazione_csv.ToString() + " +/- " + inc_concentrazione_csv.ToString() + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, (float)420, (float)425);
+                    e.Graphics.DrawString(draw_conc, tempo_neretto, System.Drawing.Brushes.Black, 100, 425);
+                    e.Graphics.DrawString(concentrazione_csv.ToString() + " +/- " + inc_concentrazione_csv.ToString() + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, 420, 425);
 
-                    e.Graphics.DrawString(draw_concmedia, tempo_neretto, System.Drawing.Brushes.Black, (float)100, (float)450);
-                    e.Graphics.DrawString(media_csv.ToString() + " +/- " + inc_media_csv + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, (float)420, (float)450);
+                    e.Graphics.DrawString(draw_concmedia, tempo_neretto, System.Drawing.Brushes.Black, 100, 450);
+                    e.Graphics.DrawString(media_csv.ToString() + " +/- " + inc_media_csv + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, 420, 450);
 
-                    e.Graphics.DrawString(draw_valmax, tempo_neretto, System.Drawing.Brushes.Black, (float)100, (float)475);
-                    e.Graphics.DrawString(massimo_csv.ToString() + " +/- " + inc_massimo_csv + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, (float)420, (float)475);
+                    e.Graphics.DrawString(draw_valmax, tempo_neretto, System.Drawing.Brushes.Black, 100, 475);
+                    e.Graphics.DrawString(massimo_csv.ToString() + " +/- " + inc_massimo_csv + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, 420, 475);
 
-                    e.Graphics.DrawString(draw_temp, tempo_neretto, System.Drawing.Brushes.Black, (float)100, (float)500);
-                    e.Graphics.DrawString(temperatura_csv.ToString() + " " + pdf_udm_temp, tempo_normale, System.Drawing.Brushes.Black, (float)420, (float)500);
+                    e.Graphics.DrawString(draw_temp, tempo_neretto, System.Drawing.Brushes.Black, 100, 500);
+                    e.Graphics.DrawString(temperatura_csv.ToString() + " " + pdf_udm_temp, tempo_normale, System.Drawing.Brushes.Black, 420, 500);
                 }
 
                 e.Graphics.DrawImage(WindowsFormsApplication3.Resources.Resource1.LogoMini, 630, 1040);
-                e.Graphics.DrawString(draw_disclaimer1, time, System.Drawing.Brushes.Black, (float)100, (float)1070);
-                e.Graphics.DrawString(draw_disclaimer2, time, System.Drawing.Brushes.Black, (float)100, (float)1080);
+                e.Graphics.DrawString(draw_disclaimer1, time, System.Drawing.Brushes.Black, 100, 1070);
+                e.Graphics.DrawString(draw_disclaimer2, time, System.Drawing.Brushes.Black, 100, 1080);
 
                 // The chart is drawn at its on-screen size and then scaled into a 727x400 box.
                 // Only series that are currently enabled appear on paper, so checkBox3 affects the
@@ -335,23 +335,23 @@ namespace WindowsFormsApplication3
                 e.Graphics.DrawRectangle(pen_rosso, 55, 220, 285, 145);
                 e.Graphics.DrawRectangle(pen_rosso, 55, 220, 715, 70);
 
-                e.Graphics.DrawString(draw_esecutore, tempo_neretto, System.Drawing.Brushes.Black, (float)65, (float)225);
-                e.Graphics.DrawString(nome_cognome_op + " - " + ragione_op, tempo_neretto, System.Drawing.Brushes.Black, (float)350, (float)225);
-                e.Graphics.DrawString(iva_op + "  " + indirizzo_op, tempo_neretto, System.Drawing.Brushes.Black, (float)350, (float)245);
-                e.Graphics.DrawString(telefono_op + " " + mail_op, tempo_neretto, System.Drawing.Brushes.Black, (float)350, (float)265);
+                e.Graphics.DrawString(draw_esecutore, tempo_neretto, System.Drawing.Brushes.Black, 65, 225);
+                e.Graphics.DrawString(nome_cognome_op + " - " + ragione_op, tempo_neretto, System.Drawing.Brushes.Black, 350, 225);
+                e.Graphics.DrawString(iva_op + "  " + indirizzo_op, tempo_neretto, System.Drawing.Brushes.Black, 350, 245);
+                e.Graphics.DrawString(telefono_op + " " + mail_op, tempo_neretto, System.Drawing.Brushes.Black, 350, 265);
 
-                e.Graphics.DrawString(draw_cliente, tempo_neretto, System.Drawing.Brushes.Black, (float)65, (float)300);
-                e.Graphics.DrawString(nome_cognome_cl + " - " + ragione_cl, tempo_neretto, System.Drawing.Brushes.Black, (float)350, (float)300);
-                e.Graphics.DrawString(indirizzo_cl, tempo_neretto, System.Drawing.Brushes.Black, (float)350, (float)320);
-                e.Graphics.DrawString(altro_cl, tempo_neretto, System.Drawing.Brushes.Black, (float)350, (float)340);
+                e.Graphics.DrawString(draw_cliente, tempo_neretto, System.Drawing.Brushes.Black, 65, 300);
+                e.Graphics.DrawString(nome_cognome_cl + " - " + ragione_cl, tempo_neretto, System.Drawing.Brushes.Black, 350, 300);
+                e.Graphics.DrawString(indirizzo_cl, tempo_neretto, System.Drawing.Brushes.Black, 350, 320);
+                e.Graphics.DrawString(altro_cl, tempo_neretto, System.Drawing.Brushes.Black, 350, 340);
 
                 e.Graphics.DrawRectangle(pen_rosso, 55, 380, 715, 230);
                 e.Graphics.DrawRectangle(pen_rosso, 55, 380, 285, 230);
                 e.Graphics.DrawRectangle(pen_rosso, 55, 380, 715, 30);
 
-                e.Graphics.DrawString("Test report", time_titolo, System.Drawing.Brushes.Black, (float)100, (float)130);
+                e.Graphics.DrawString("Test report", time_titolo, System.Drawing.Brushes.Black, 100, 130);
 
-                e.Graphics.DrawString(draw_strumento + " - Serial Number:", tempo_neretto, System.Drawing.Brushes.Black, (float)65, (float)390);
+                e.Graphics.DrawString(draw_strumento + " - Serial Number:", tempo_neretto, System.Drawing.Brushes.Black, 65, 390);
 
                 if (esportazione_csv == false)
                 {
@@ -369,79 +369,79 @@ namespace WindowsFormsApplication3
                     { temp_curie6 = temperatura; temp_curie6 = temp_curie6 * 1.8 + 32; }
 
 
-                    e.Graphics.DrawString("RStone - " + serial_number[10].ToString() + serial_number[9].ToString() + serial_number[8].ToString() + serial_number[7].ToString() + serial_number[6].ToString() + serial_number[5].ToString() + serial_number[4].ToString() + serial_number[3].ToString() + serial_number[2].ToString() + serial_number[1].ToString() + serial_number[0].ToString(), tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)390);
+                    e.Graphics.DrawString("RStone - " + serial_number[10].ToString() + serial_number[9].ToString() + serial_number[8].ToString() + serial_number[7].ToString() + serial_number[6].ToString() + serial_number[5].ToString() + serial_number[4].ToString() + serial_number[3].ToString() + serial_number[2].ToString() + serial_number[1].ToString() + serial_number[0].ToString(), tempo_normale, System.Drawing.Brushes.Black, 350, 390);
 
-                    e.Graphics.DrawString(draw_periodo, tempo_neretto, System.Drawing.Brushes.Black, (float)65, (float)420);
-                    e.Graphics.DrawString(draw_inizio + fat_datetime[listBox3.SelectedIndex + 1, 0].ToString(formato_datetime), tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)420);
-                    e.Graphics.DrawString(draw_fine + fat_datetime[listBox3.SelectedIndex + 1, 1].ToString(formato_datetime), tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)440);
-                    e.Graphics.DrawString(draw_durata, tempo_neretto, System.Drawing.Brushes.Black, (float)65, (float)460);
+                    e.Graphics.DrawString(draw_periodo, tempo_neretto, System.Drawing.Brushes.Black, 65, 420);
+                    e.Graphics.DrawString(draw_inizio + fat_datetime[listBox3.SelectedIndex + 1, 0].ToString(formato_datetime), tempo_normale, System.Drawing.Brushes.Black, 350, 420);
+                    e.Graphics.DrawString(draw_fine + fat_datetime[listBox3.SelectedIndex + 1, 1].ToString(formato_datetime), tempo_normale, System.Drawing.Brushes.Black, 350, 440);
+                    e.Graphics.DrawString(draw_durata, tempo_neretto, System.Drawing.Brushes.Black, 65, 460);
 
-                    e.Graphics.DrawString(((int)((fat_datetime[listBox3.SelectedIndex + 1, 1] - fat_datetime[listBox3.SelectedIndex + 1, 0]).TotalHours)).ToString() + " h", tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)460);
+                    e.Graphics.DrawString(((int)((fat_datetime[listBox3.SelectedIndex + 1, 1] - fat_datetime[listBox3.SelectedIndex + 1, 0]).TotalHours)).ToString() + " h", tempo_normale, System.Drawing.Brushes.Black, 350, 460);
 
-                    e.Graphics.DrawString(draw_conc, tempo_neretto, System.Drawing.Brushes.Black, (float)65, (float)480);
-                    e.Graphics.DrawString((temp_curie).ToString(format_float_tabella) + " +/- " + (temp_curie1).ToString(format_float_tabella) + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)480);
+                    e.Graphics.DrawString(draw_conc, tempo_neretto, System.Drawing.Brushes.Black, 65, 480);
+                    e.Graphics.DrawString((temp_curie).ToString(format_float_tabella) + " +/- " + (temp_curie1).ToString(format_float_tabella) + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, 350, 480);
 
-                    e.Graphics.DrawString(draw_concmedia, tempo_neretto, System.Drawing.Brushes.Black, (float)65, (float)500);
-                    e.Graphics.DrawString((temp_curie2).ToString(format_float_tabella) + " +/- " + (temp_curie3).ToString(format_float_tabella) + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)500);
+                    e.Graphics.DrawString(draw_concmedia, tempo_neretto, System.Drawing.Brushes.Black, 65, 500);
+                    e.Graphics.DrawString((temp_curie2).ToString(format_float_tabella) + " +/- " + (temp_curie3).ToString(format_float_tabella) + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, 350, 500);
 
-                    e.Graphics.DrawString(draw_valmax, tempo_neretto, System.Drawing.Brushes.Black, (float)65, (float)520);
-                    e.Graphics.DrawString((temp_curie4).ToString(format_float_tabella) + " +/- " + (temp_curie5).ToString(format_float_tabella) + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)520);
+                    e.Graphics.DrawString(draw_valmax, tempo_neretto, System.Drawing.Brushes.Black, 65, 520);
+                    e.Graphics.DrawString((temp_curie4).ToString(format_float_tabella) + " +/- " + (temp_curie5).ToString(format_float_tabella) + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, 350, 520);
 
-                    e.Graphics.DrawString(draw_temp, tempo_neretto, System.Drawing.Brushes.Black, (float)65, (float)540);
-                    e.Graphics.DrawString(((int)(temp_curie6)).ToString() + " " + pdf_udm_temp, tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)540);
+                    e.Graphics.DrawString(draw_temp, tempo_neretto, System.Drawing.Brushes.Black, 65, 540);
+                    e.Graphics.DrawString(((int)(temp_curie6)).ToString() + " " + pdf_udm_temp, tempo_normale, System.Drawing.Brushes.Black, 350, 540);
 
-                    e.Graphics.DrawString(draw_umidita, tempo_neretto, System.Drawing.Brushes.Black, (float)65, (float)560);
-                    e.Graphics.DrawString(umidita_i.ToString() + " [%RH]", tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)560);
+                    e.Graphics.DrawString(draw_umidita, tempo_neretto, System.Drawing.Brushes.Black, 65, 560);
+                    e.Graphics.DrawString(umidita_i.ToString() + " [%RH]", tempo_normale, System.Drawing.Brushes.Black, 350, 560);
 
-                    e.Graphics.DrawString(draw_pressione, tempo_neretto, System.Drawing.Brushes.Black, (float)65, (float)580);
+                    e.Graphics.DrawString(draw_pressione, tempo_neretto, System.Drawing.Brushes.Black, 65, 580);
                     // pressione_f is multiplied by 1000 and truncated for display in mbar, so
                     // 1.0134 prints as "1013 [mbar]". The CSV value below is printed as stored.
-                    e.Graphics.DrawString(((int)(pressione_f * 1000)).ToString() + " [mbar]", tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)580);
+                    e.Graphics.DrawString(((int)(pressione_f * 1000)).ToString() + " [mbar]", tempo_normale, System.Drawing.Brushes.Black, 350, 580);
 
                 }
                 else
                 {
 
-                    e.Graphics.DrawString("RStone - " + serial_csv[0].ToString() + serial_csv[1].ToString() + serial_csv[2].ToString() + serial_csv[3].ToString() + serial_csv[4].ToString() + serial_csv[5].ToString() + serial_csv[6].ToString() + serial_csv[7].ToString() + serial_csv[8].ToString() + serial_csv[9].ToString() + serial_csv[10].ToString(), tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)390);
+                    e.Graphics.DrawString("RStone - " + serial_csv[0].ToString() + serial_csv[1].ToString() + serial_csv[2].ToString() + serial_csv[3].ToString() + serial_csv[4].ToString() + serial_csv[5].ToString() + serial_csv[6].ToString() + serial_csv[7].ToString() + serial_csv[8].ToString() + serial_csv[9].ToString() + serial_csv[10].ToString(), tempo_normale, System.Drawing.Brushes.Black, 350, 390);
 
-                    e.Graphics.DrawString(draw_periodo, tempo_neretto, System.Drawing.Brushes.Black, (float)65, (float)420);
-                    e.Graphics.DrawString(draw_inizio + inizio_csv.ToString(formato_datetime), tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)420);
-                    e.Graphics.DrawString(draw_fine + fine_csv.ToString(formato_datetime), tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)440);
-                    e.Graphics.DrawString(draw_durata, tempo_neretto, System.Drawing.Brushes.Black, (float)65, (float)460);
+                    e.Graphics.DrawString(draw_periodo, tempo_neretto, System.Drawing.Brushes.Black, 65, 420);
+                    e.Graphics.DrawString(draw_inizio + inizio_csv.ToString(formato_datetime), tempo_normale, System.Drawing.Brushes.Black, 350, 420);
+                    e.Graphics.DrawString(draw_fine + fine_csv.ToString(formato_datetime), tempo_normale, System.Drawing.Brushes.Black, 350, 440);
+                    e.Graphics.DrawString(draw_durata, tempo_neretto, System.Drawing.Brushes.Black, 65, 460);
 
-                    e.Graphics.DrawString(((int)((fine_csv - inizio_csv).TotalHours)).ToString() + " h", tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)460);
+                    e.Graphics.DrawString(((int)((fine_csv - inizio_csv).TotalHours)).ToString() + " h", tempo_normale, System.Drawing.Brushes.Black, 350, 460);
 
-                    e.Graphics.DrawString(draw_conc, tempo_neretto, System.Drawing.Brushes.Black, (float)65, (float)480);
-                    e.Graphics.DrawString(concentrazione_csv.ToString() + " +/- " + inc_concentrazione_csv.ToString() + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)480);
+                    e.Graphics.DrawString(draw_conc, tempo_neretto, System.Drawing.Brushes.Black, 65, 480);
+                    e.Graphics.DrawString(concentrazione_csv.ToString() + " +/- " + inc_concentrazione_csv.ToString() + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, 350, 480);
 
-                    e.Graphics.DrawString(draw_concmedia, tempo_neretto, System.Drawing.Brushes.Black, (float)65, (float)500);
-                    e.Graphics.DrawString(media_csv.ToString() + " +/- " + inc_media_csv + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)500);
+                    e.Graphics.DrawString(draw_concmedia, tempo_neretto, System.Drawing.Brushes.Black, 65, 500);
+                    e.Graphics.DrawString(media_csv.ToString() + " +/- " + inc_media_csv + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, 350, 500);
 
-                    e.Graphics.DrawString(draw_valmax, tempo_neretto, System.Drawing.Brushes.Black, (float)65, (float)520);
-                    e.Graphics.DrawString(massimo_csv.ToString() + " +/- " + inc_massimo_csv + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)520);
+                    e.Graphics.DrawString(draw_valmax, tempo_neretto, System.Drawing.Brushes.Black, 65, 520);
+                    e.Graphics.DrawString(massimo_csv.ToString() + " +/- " + inc_massimo_csv + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, 350, 520);
 
-                    e.Graphics.DrawString(draw_temp, tempo_neretto, System.Drawing.Brushes.Black, (float)65, (float)540);
-                    e.Graphics.DrawString(temperatura_csv.ToString() + " " + pdf_udm_temp, tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)540);
+                    e.Graphics.DrawString(draw_temp, tempo_neretto, System.Drawing.Brushes.Black, 65, 540);
+                    e.Graphics.DrawString(temperatura_csv.ToString() + " " + pdf_udm_temp, tempo_normale, System.Drawing.Brushes.Black, 350, 540);
 
-                    e.Graphics.DrawString(draw_umidita, tempo_neretto, System.Drawing.Brushes.Black, (float)65, (float)560);
-                    e.Graphics.DrawString(umidita_csv.ToString() + " [%RH]", tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)560);
+                    e.Graphics.DrawString(draw_umidita, tempo_neretto, System.Drawing.Brushes.Black, 65, 560);
+                    e.Graphics.DrawString(umidita_csv.ToString() + " [%RH]", tempo_normale, System.Drawing.Brushes.Black, 350, 560);
 
-                    e.Graphics.DrawString(draw_pressione, tempo_neretto, System.Drawing.Brushes.Black, (float)65, (float)580);
-                    e.Graphics.DrawString(pressione_csv.ToString() + " [mbar]", tempo_normale, System.Drawing.Brushes.Black, (float)350, (float)580);
+                    e.Graphics.DrawString(draw_pressione, tempo_neretto, System.Drawing.Brushes.Black, 65, 580);
+                    e.Graphics.DrawString(pressione_csv.ToString() + " [mbar]", tempo_normale, System.Drawing.Brushes.Black, 350, 580);
 
                 }
               
 
                    e.Graphics.DrawImage(WindowsFormsApplication3.Resources.Resource1.LogoMini, 45, 1030);
-                   e.Graphics.DrawString(draw_disclaimer1, time, System.Drawing.Brushes.Black, (float)100, (float)1090);
-                   e.Graphics.DrawString(draw_disclaimer2, time, System.Drawing.Brushes.Black, (float)100, (float)1100);
+                   e.Graphics.DrawString(draw_disclaimer1, time, System.Drawing.Brushes.Black, 100, 1090);
+                   e.Graphics.DrawString(draw_disclaimer2, time, System.Drawing.Brushes.Black, 100, 1100);
 
                     // Date and signature labels each get a blank underline beneath them for
                     // handwriting on the printed sheet.
-                    e.Graphics.DrawString(draw_data, time, System.Drawing.Brushes.Black, (float)420, (float)1040);
-                    e.Graphics.DrawString(draw_firma, time, System.Drawing.Brushes.Black, (float)670, (float)1040);
-                    e.Graphics.DrawString("____________________________", time, System.Drawing.Brushes.Black, (float)380, (float)1050);
-                    e.Graphics.DrawString("____________________________", time, System.Drawing.Brushes.Black, (float)650, (float)1050);
+                    e.Graphics.DrawString(draw_data, time, System.Drawing.Brushes.Black, 420, 1040);
+                    e.Graphics.DrawString(draw_firma, time, System.Drawing.Brushes.Black, 670, 1040);
+                    e.Graphics.DrawString("____________________________", time, System.Drawing.Brushes.Black, 380, 1050);
+                    e.Graphics.DrawString("____________________________", time, System.Drawing.Brushes.Black, 650, 1050);
 
                 System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(chart11.Width, chart11.Height);
                 chart11.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, chart11.Width, chart11.Height));

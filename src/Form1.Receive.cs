@@ -43,7 +43,7 @@ namespace WindowsFormsApplication3
             // depends on the type, and bytes 3 to 9 are payload.
             switch (sBuffer[2])
             {
-                case (byte)0x06://informazioni del dispositivo
+                case 0x06://informazioni del dispositivo
                     {
                         // The device address sBuffer[0] indexes dispositivi_connessi, so an
                         // out-of-range address is dropped before any UI change.
@@ -83,8 +83,8 @@ namespace WindowsFormsApplication3
                         else if (sBuffer[8] == 0x33)
                         {
                             giorno_orologio = Convert.ToInt32(String.Format("{0:x}", sBuffer[9]));
-                            m_int = (byte)sBuffer[3];
-                            m_dec = (byte)sBuffer[4];
+                            m_int = sBuffer[3];
+                            m_dec = sBuffer[4];
                             m_q = sBuffer[5];
                             rh_ref_ass = sBuffer[6];
                             contatore_menu |= 8;
@@ -94,9 +94,9 @@ namespace WindowsFormsApplication3
                             mese_orologio = Convert.ToInt32(String.Format("{0:x}", sBuffer[9]));
                             contatore_menu |= 16;
 
-                            rh_medio = (byte)sBuffer[3];
-                            rh_delta = (int)(sBuffer[4] * 256 + sBuffer[5]);
-                            knee = (byte)sBuffer[6];
+                            rh_medio = sBuffer[3];
+                            rh_delta = sBuffer[4] * 256 + sBuffer[5];
+                            knee = sBuffer[6];
                         }
                         else if (sBuffer[8] == 0x36)
                         {
@@ -393,7 +393,7 @@ namespace WindowsFormsApplication3
 
                         break;
                     }
-                case (byte)0x07://summary
+                case 0x07://summary
                     {
                         // Summary entry sBuffer[1] is stored in seven-byte parts, with part
                         // sBuffer[0] occupying columns part*7 to part*7+6. Both array dimensions
@@ -531,7 +531,7 @@ namespace WindowsFormsApplication3
 
                         break;
                     }
-                case (byte)0x03://dati scaricati dalla RStone
+                case 0x03://dati scaricati dalla RStone
                     {
                         // A payload of 12, 12, 12 marks the end of one record whose rows were
                         // filled by 0x02 frames. Any other 0x03 frame selects the record index
@@ -690,94 +690,94 @@ namespace WindowsFormsApplication3
                                 // with the lowest row holding the lowest byte. Rows 4 to 7 holding
                                 // 0x10, 0x27, 0, 0 give 10000.
                                 temp_shift = (dati[7, contatore] << 24); //concentrazione
-                                concentrazione = (int)temp_shift;
+                                concentrazione = temp_shift;
                                 temp_shift = (dati[6, contatore] << 16);
-                                concentrazione |= (int)temp_shift;
+                                concentrazione |= temp_shift;
                                 temp_shift = (dati[5, contatore] << 8);
-                                concentrazione |= (int)temp_shift;
+                                concentrazione |= temp_shift;
                                 temp_shift = (dati[4, contatore]);
-                                concentrazione |= (int)temp_shift;
+                                concentrazione |= temp_shift;
 
                                 temp_shift = (dati[11, contatore] << 24); //media conc
-                                mediatot = (int)temp_shift;
+                                mediatot = temp_shift;
                                 temp_shift = (dati[10, contatore] << 16);
-                                mediatot |= (int)temp_shift;
+                                mediatot |= temp_shift;
                                 temp_shift = (dati[9, contatore] << 8);
-                                mediatot |= (int)temp_shift;
+                                mediatot |= temp_shift;
                                 temp_shift = (dati[8, contatore]);
-                                mediatot |= (int)temp_shift;
+                                mediatot |= temp_shift;
 
                                 temp_shift = (dati[15, contatore] << 24); //conc max
-                                massimo = (int)temp_shift;
+                                massimo = temp_shift;
                                 temp_shift = (dati[14, contatore] << 16);
-                                massimo |= (int)temp_shift;
+                                massimo |= temp_shift;
                                 temp_shift = (dati[13, contatore] << 8);
-                                massimo |= (int)temp_shift;
+                                massimo |= temp_shift;
                                 temp_shift = (dati[12, contatore]);
-                                massimo |= (int)temp_shift;
+                                massimo |= temp_shift;
 
                                 temp_shift = (dati[25, contatore] << 24); //incertezza_concentrazione
-                                inc_concentrazione = (int)temp_shift;
+                                inc_concentrazione = temp_shift;
                                 temp_shift = (dati[24, contatore] << 16);
-                                inc_concentrazione |= (int)temp_shift;
+                                inc_concentrazione |= temp_shift;
                                 temp_shift = (dati[23, contatore] << 8);
-                                inc_concentrazione |= (int)temp_shift;
+                                inc_concentrazione |= temp_shift;
                                 temp_shift = (dati[22, contatore]);
-                                inc_concentrazione |= (int)temp_shift;
+                                inc_concentrazione |= temp_shift;
 
                                 temp_shift = (dati[29, contatore] << 24); //inc_media
-                                inc_mediatot = (int)temp_shift;
+                                inc_mediatot = temp_shift;
                                 temp_shift = (dati[28, contatore] << 16);
-                                inc_mediatot |= (int)temp_shift;
+                                inc_mediatot |= temp_shift;
                                 temp_shift = (dati[27, contatore] << 8);
-                                inc_mediatot |= (int)temp_shift;
+                                inc_mediatot |= temp_shift;
                                 temp_shift = (dati[26, contatore]);
-                                inc_mediatot |= (int)temp_shift;
+                                inc_mediatot |= temp_shift;
 
                                 temp_shift = (dati[33, contatore] << 24); //inc max
-                                inc_massimo = (int)temp_shift;
+                                inc_massimo = temp_shift;
                                 temp_shift = (dati[32, contatore] << 16);
-                                inc_massimo |= (int)temp_shift;
+                                inc_massimo |= temp_shift;
                                 temp_shift = (dati[31, contatore] << 8);
-                                inc_massimo |= (int)temp_shift;
+                                inc_massimo |= temp_shift;
                                 temp_shift = (dati[30, contatore]);
-                                inc_massimo |= (int)temp_shift;
+                                inc_massimo |= temp_shift;
 
                                 temp_shift = (dati[163, contatore] << 24);  //integrazioni residue
-                                integrazioni_residue = (int)temp_shift;
+                                integrazioni_residue = temp_shift;
                                 temp_shift = (dati[162, contatore] << 16);
-                                integrazioni_residue |= (int)temp_shift;
+                                integrazioni_residue |= temp_shift;
                                 temp_shift = (dati[161, contatore] << 8);
-                                integrazioni_residue |= (int)temp_shift;
+                                integrazioni_residue |= temp_shift;
                                 temp_shift = (dati[160, contatore]);
-                                integrazioni_residue |= (int)temp_shift;
+                                integrazioni_residue |= temp_shift;
 
                                 temp_shift = (dati[167, contatore] << 24);//progressivo integrazione
-                                progressivo_integrazione = (int)temp_shift;
+                                progressivo_integrazione = temp_shift;
                                 temp_shift = (dati[166, contatore] << 16);
-                                progressivo_integrazione |= (int)temp_shift;
+                                progressivo_integrazione |= temp_shift;
                                 temp_shift = (dati[165, contatore] << 8);
-                                progressivo_integrazione |= (int)temp_shift;
+                                progressivo_integrazione |= temp_shift;
                                 temp_shift = (dati[164, contatore]);
-                                progressivo_integrazione |= (int)temp_shift;
+                                progressivo_integrazione |= temp_shift;
 
                                 temp_shift = (dati[171, contatore] << 24); //conteggi totali
-                                conteggi_totali = (int)temp_shift;
+                                conteggi_totali = temp_shift;
                                 temp_shift = (dati[170, contatore] << 16);
-                                conteggi_totali |= (int)temp_shift;
+                                conteggi_totali |= temp_shift;
                                 temp_shift = (dati[169, contatore] << 8);
-                                conteggi_totali |= (int)temp_shift;
+                                conteggi_totali |= temp_shift;
                                 temp_shift = (dati[168, contatore]);
-                                conteggi_totali |= (int)temp_shift;
+                                conteggi_totali |= temp_shift;
 
                                 temp_shift = (dati[175, contatore] << 24); //conteggi periodo
-                                conteggi_periodo = (int)temp_shift;
+                                conteggi_periodo = temp_shift;
                                 temp_shift = (dati[174, contatore] << 16);
-                                conteggi_periodo |= (int)temp_shift;
+                                conteggi_periodo |= temp_shift;
                                 temp_shift = (dati[173, contatore] << 8);
-                                conteggi_periodo |= (int)temp_shift;
+                                conteggi_periodo |= temp_shift;
                                 temp_shift = (dati[172, contatore]);
-                                conteggi_periodo |= (int)temp_shift;
+                                conteggi_periodo |= temp_shift;
 
                                 precedente = attuale;
                                 attuale = istante_evento;
@@ -898,7 +898,7 @@ namespace WindowsFormsApplication3
                                             // hundredths, so 3 and 25 give 3.25. The column after
                                             // next writes 100 divided by this value, here 30.77.
                                             double temp = dati[188, contatore];
-                                            temp = (double)temp / 100;
+                                            temp = temp / 100;
                                             temp = temp + dati[187, contatore];
                                             f1.Write(temp.ToString("0.00") + ";");
                                             f1.Write(dati[189, contatore] + ";");
@@ -988,19 +988,19 @@ namespace WindowsFormsApplication3
 
                                                 // Dividing by 37 converts Bq/m³ to pCi/L, so 370
                                                 // becomes 10.00.
-                                                temp_curie = (double)concentrazione / (double)37;
+                                                temp_curie = concentrazione / 37.0;
                                                 f1.Write(temp_curie.ToString("0.00") + ";");
-                                                temp_curie = (double)inc_concentrazione / (double)37;
-                                                f1.Write(temp_curie.ToString("0.00") + ";");
-
-                                                temp_curie = (double)mediatot / (double)37;
-                                                f1.Write(temp_curie.ToString("0.00") + ";");
-                                                temp_curie = (double)inc_mediatot / (double)37;
+                                                temp_curie = inc_concentrazione / 37.0;
                                                 f1.Write(temp_curie.ToString("0.00") + ";");
 
-                                                temp_curie = (double)massimo / (double)37;
+                                                temp_curie = mediatot / 37.0;
                                                 f1.Write(temp_curie.ToString("0.00") + ";");
-                                                temp_curie = (double)inc_massimo / (double)37;
+                                                temp_curie = inc_mediatot / 37.0;
+                                                f1.Write(temp_curie.ToString("0.00") + ";");
+
+                                                temp_curie = massimo / 37.0;
+                                                f1.Write(temp_curie.ToString("0.00") + ";");
+                                                temp_curie = inc_massimo / 37.0;
                                                 f1.Write(temp_curie.ToString("0.00") + ";");
                                             }
 
@@ -1010,7 +1010,7 @@ namespace WindowsFormsApplication3
                                             }
                                             else if (udmtemp == 1)
                                             {
-                                                temp_curie = (double)temperatura;
+                                                temp_curie = temperatura;
                                                 // Celsius to Fahrenheit, so 20 becomes 68. The
                                                 // result is then rounded to int.
                                                 temp_curie = (temp_curie * 1.8) + 32;
@@ -1071,30 +1071,30 @@ namespace WindowsFormsApplication3
                                     // Bq/m³ values are shown as whole numbers and pCi/L values
                                     // with two decimals.
                                     format_float_tabella = "0";
-                                    temp_curie = (double)concentrazione;
-                                    temp_curie1 = (double)inc_concentrazione;
-                                    temp_curie2 = (double)mediatot;
-                                    temp_curie3 = (double)inc_mediatot;
-                                    temp_curie4 = (double)massimo;
-                                    temp_curie5 = (double)inc_massimo;
+                                    temp_curie = concentrazione;
+                                    temp_curie1 = inc_concentrazione;
+                                    temp_curie2 = mediatot;
+                                    temp_curie3 = inc_mediatot;
+                                    temp_curie4 = massimo;
+                                    temp_curie5 = inc_massimo;
                                 }
                                 else if (udmrn == 1)
                                 {
                                     format_float_tabella = "0.00";
-                                    temp_curie = (double)concentrazione / (double)37;
-                                    temp_curie1 = (double)inc_concentrazione / (double)37;
-                                    temp_curie2 = (double)mediatot / (double)37;
-                                    temp_curie3 = (double)inc_mediatot / (double)37;
-                                    temp_curie4 = (double)massimo / (double)37;
-                                    temp_curie5 = (double)inc_massimo / (double)37;
+                                    temp_curie = concentrazione / 37.0;
+                                    temp_curie1 = inc_concentrazione / 37.0;
+                                    temp_curie2 = mediatot / 37.0;
+                                    temp_curie3 = inc_mediatot / 37.0;
+                                    temp_curie4 = massimo / 37.0;
+                                    temp_curie5 = inc_massimo / 37.0;
                                 }
                                 if (udmtemp == 0)
                                 {
-                                    temp_curie6 = (double)temperatura;
+                                    temp_curie6 = temperatura;
                                 }
                                 else if (udmtemp == 1)
                                 {
-                                    temp_curie6 = (double)temperatura;
+                                    temp_curie6 = temperatura;
                                     temp_curie6 = (temp_curie6 * 1.8) + 32;
 
                                 }
@@ -1160,9 +1160,9 @@ namespace WindowsFormsApplication3
                                 }
                                 else if (udmrn == 1)
                                 {
-                                    temp_curie = (double)concentrazione / (double)37;
+                                    temp_curie = concentrazione / 37.0;
                                     chart11.Series[0].Points.AddXY(istante_evento, temp_curie);
-                                    temp_curie = (double)mediatot / (double)37;
+                                    temp_curie = mediatot / 37.0;
                                     chart11.Series[1].Points.AddXY(istante_evento, temp_curie);
                                     chart11.Series[2].Points.AddXY(istante_evento, temp_curie6);//temperatura
                                     chart11.Series[3].Points.AddXY(istante_evento, umidita_i);
@@ -1179,12 +1179,12 @@ namespace WindowsFormsApplication3
                                         chart11.Series[4].Points.AddXY(istante_evento, pressione_inhg);
                                     }
                                     
-                                    temp_curie = (double)concentrazione / (double)37;
-                                    temp_curie1 = (double)inc_concentrazione / (double)37;
+                                    temp_curie = concentrazione / 37.0;
+                                    temp_curie1 = inc_concentrazione / 37.0;
                                     chart11.Series[5].Points.AddXY(istante_evento, temp_curie, (temp_curie - temp_curie1), (temp_curie + temp_curie1));
 
-                                    temp_curie = (double)mediatot / (double)37;
-                                    temp_curie1 = (double)inc_mediatot / (double)37;
+                                    temp_curie = mediatot / 37.0;
+                                    temp_curie1 = inc_mediatot / 37.0;
                                     chart11.Series[6].Points.AddXY(istante_evento, temp_curie, (temp_curie - temp_curie1), (temp_curie + temp_curie1));
 
                                 }
@@ -1203,7 +1203,7 @@ namespace WindowsFormsApplication3
 
                         break;
                     }
-                case (byte)0x09:
+                case 0x09:
                     {
                         // Licence dongle frames have both byte 0 and byte 1 equal to 9.
                         if (sBuffer[0] == 9)
@@ -1328,7 +1328,7 @@ namespace WindowsFormsApplication3
                         break;
                     }
 
-                case (byte)0x02:
+                case 0x02:
                     // While data frames arrive, the controls that start a download or change the
                     // selection are disabled. They are re-enabled when a device-info sequence
                     // completes.
