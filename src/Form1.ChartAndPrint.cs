@@ -240,9 +240,9 @@ namespace WindowsFormsApplication3
                     // udmtemp 1 converts Celsius to Fahrenheit, so 20 becomes 68. The value is
                     // truncated to an int when drawn, so 20.5 °C prints as 68 and not 68.9.
                     if (udmtemp == 0)
-                    { temp_curie6 = temperatura; }
+                    { temperatura_udm = temperatura; }
                     else if (udmtemp == 1)
-                    { temp_curie6 = temperatura; temp_curie6 = temp_curie6 * 1.8 + 32; }
+                    { temperatura_udm = temperatura; temperatura_udm = temperatura_udm * 1.8 + 32; }
 
 
                     // The live serial number is printed from index 10 down to 0. The CSV serial
@@ -271,7 +271,7 @@ namespace WindowsFormsApplication3
                     e.Graphics.DrawString((temp_curie4).ToString(format_float_tabella) + " +/- " + (temp_curie5).ToString(format_float_tabella) + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, 420, 475);
 
                     e.Graphics.DrawString(draw_temp, tempo_neretto, System.Drawing.Brushes.Black, 100, 500);
-                    e.Graphics.DrawString(((int)(temp_curie6)).ToString() + " " + pdf_udm_temp, tempo_normale, System.Drawing.Brushes.Black, 420, 500);
+                    e.Graphics.DrawString(((int)(temperatura_udm)).ToString() + " " + pdf_udm_temp, tempo_normale, System.Drawing.Brushes.Black, 420, 500);
 
                 }
                 else
@@ -364,9 +364,9 @@ namespace WindowsFormsApplication3
                     { format_float_tabella = "0.00"; temp_curie = concentrazione / 37.0; temp_curie1 = inc_concentrazione / 37.0; temp_curie2 = mediatot / 37.0; temp_curie3 = inc_mediatot / 37.0; temp_curie4 = massimo / 37.0; temp_curie5 = inc_massimo / 37.0; }
 
                     if (udmtemp == 0)
-                    { temp_curie6 = temperatura; }
+                    { temperatura_udm = temperatura; }
                     else if (udmtemp == 1)
-                    { temp_curie6 = temperatura; temp_curie6 = temp_curie6 * 1.8 + 32; }
+                    { temperatura_udm = temperatura; temperatura_udm = temperatura_udm * 1.8 + 32; }
 
 
                     e.Graphics.DrawString("RStone - " + serial_number[10].ToString() + serial_number[9].ToString() + serial_number[8].ToString() + serial_number[7].ToString() + serial_number[6].ToString() + serial_number[5].ToString() + serial_number[4].ToString() + serial_number[3].ToString() + serial_number[2].ToString() + serial_number[1].ToString() + serial_number[0].ToString(), tempo_normale, System.Drawing.Brushes.Black, 350, 390);
@@ -388,7 +388,7 @@ namespace WindowsFormsApplication3
                     e.Graphics.DrawString((temp_curie4).ToString(format_float_tabella) + " +/- " + (temp_curie5).ToString(format_float_tabella) + " " + pdf_udm, tempo_normale, System.Drawing.Brushes.Black, 350, 520);
 
                     e.Graphics.DrawString(draw_temp, tempo_neretto, System.Drawing.Brushes.Black, 65, 540);
-                    e.Graphics.DrawString(((int)(temp_curie6)).ToString() + " " + pdf_udm_temp, tempo_normale, System.Drawing.Brushes.Black, 350, 540);
+                    e.Graphics.DrawString(((int)(temperatura_udm)).ToString() + " " + pdf_udm_temp, tempo_normale, System.Drawing.Brushes.Black, 350, 540);
 
                     e.Graphics.DrawString(draw_umidita, tempo_neretto, System.Drawing.Brushes.Black, 65, 560);
                     e.Graphics.DrawString(umidita_i.ToString() + " [%RH]", tempo_normale, System.Drawing.Brushes.Black, 350, 560);

@@ -92,17 +92,17 @@ namespace WindowsFormsApplication3
 
 
                                 }
-                                catch (Exception herror)
+                                catch (Exception error)
                                 {
-                                    MessageBox.Show(message_error_com, herror.Message, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                    MessageBox.Show(message_error_com, error.Message, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 }
                             }
                         }
                     }
                 }
-                catch (Exception ierror)
+                catch (Exception error)
                 {
-                    MessageBox.Show(ierror.Message.ToString(), ierror.Message.ToString());
+                    MessageBox.Show(error.Message, error.Message);
                 }
 
                 // Disposed after the search whether or not it failed, and an error here gets its
@@ -111,9 +111,9 @@ namespace WindowsFormsApplication3
                 {
                     search_comport.Dispose();
                 }
-                catch (Exception ierror)
+                catch (Exception error)
                 {
-                    MessageBox.Show(ierror.Message.ToString(), ierror.Message.ToString());
+                    MessageBox.Show(error.Message, error.Message);
                 }
             }
             /*QUANDO LA PORTA COM VIENE CHIUSA OPPURE QUANDO IL DISPOSITIVO VIENE SCOLLEGATO DALLA PORTA USB 
@@ -145,9 +145,9 @@ namespace WindowsFormsApplication3
                 cercaNuovoRStoneToolStripMenuItem.Enabled = false;
                 importacsvToolStripMenuItem.Enabled = false;
                 // dispositivi_connessi is reset for indices 0 to 9.
-                for (int icicler = 0; icicler < 10; icicler++)
+                for (int i = 0; i < 10; i++)
                 {
-                    dispositivi_connessi[icicler] = 0;
+                    dispositivi_connessi[i] = 0;
                 }
                 
                 form1_toolstripbar_status_text = form1_toolstripbar_status;
@@ -166,15 +166,12 @@ namespace WindowsFormsApplication3
 
         private void button_start_Click(object sender, EventArgs e)
         {
-            DateTime start = new DateTime();
-            DateTime end = new DateTime();
-            int conta;
-            conta = 6;
-            start = DateTime.Now;
+            DateTime start = DateTime.Now;
+            int conta = 6;
             // Recording begins two minutes after now, and the end time is counted from that start,
             // not from now.
             start = start.AddMinutes(2);
-            end = start;
+            DateTime end = start;
             switch (comboBox1.SelectedIndex)
             {
                 
@@ -318,9 +315,7 @@ namespace WindowsFormsApplication3
         /// </summary>
         private void imposta_Ora()
         {
-            DateTime data_corrente = new DateTime();
-            data_corrente = DateTime.Now;
-            processa_ora(data_corrente);
+            processa_ora(DateTime.Now);
             buffer_out[0] = 0;
             buffer_out[1] = 0;
             buffer_out[2] = 1; //ID NANSEN
@@ -337,7 +332,7 @@ namespace WindowsFormsApplication3
             buffer_out[13] = (byte)second1;
             buffer_out[14] = blind;
             buffer_out[15] = 1;
-            buffer_out[16] = 1; ;
+            buffer_out[16] = 1;
             buffer_out[17] = 1;
             buffer_out[18] = 1;
             serialPort1.Write("C");

@@ -294,16 +294,16 @@ namespace WindowsFormsApplication3
             {
                 double[] v = valori[i];
                 DateTime istante = istanti[i];
-                temp_curie6 = (udmtemp == 1) ? v[6] * 1.8 + 32 : v[6];
+                temperatura_udm = (udmtemp == 1) ? v[6] * 1.8 + 32 : v[6];
                 double pressione = (udmpres == 1) ? Math.Round(Math.Round(v[8]) * 0.0295, 2) : Math.Round(v[8]);
                 bool rh_p = mostraRHEBARToolStripMenuItem.Checked && !double.IsNaN(v[7]) && !double.IsNaN(v[8]);
                 dataGridView1.Rows.Add(istante.TimeOfDay.ToString(), istante.Date.ToString("dd/MM/yyyy"),
                     (v[0] / fattore_rn).ToString(format_float_tabella), (v[1] / fattore_rn).ToString(format_float_tabella), (v[2] / fattore_rn).ToString(format_float_tabella), (v[3] / fattore_rn).ToString(format_float_tabella), (v[4] / fattore_rn).ToString(format_float_tabella), (v[5] / fattore_rn).ToString(format_float_tabella),
-                    temp_curie6.ToString("0.00"), rh_p ? v[7].ToString() : "--", rh_p ? pressione.ToString() : "--");
+                    temperatura_udm.ToString("0.00"), rh_p ? v[7].ToString() : "--", rh_p ? pressione.ToString() : "--");
 
                 chart11.Series[0].Points.AddXY(istante, v[0] / fattore_rn);
                 chart11.Series[1].Points.AddXY(istante, v[2] / fattore_rn);
-                chart11.Series[2].Points.AddXY(istante, temp_curie6);
+                chart11.Series[2].Points.AddXY(istante, temperatura_udm);
                 if (!double.IsNaN(v[7]))
                     chart11.Series[3].Points.AddXY(istante, v[7]);
                 if (!double.IsNaN(v[8]))

@@ -19,7 +19,7 @@ namespace WindowsFormsApplication3
             message_riconnesione = (WindowsFormsApplication3.Resources.Resource1.message_riconnessione_it);
             message_importa_csv = (WindowsFormsApplication3.Resources.Resource1.message_importa_csv_it);
 
-            esciToolStripMenuItem.Text = (WindowsFormsApplication3.Resources.Resource1.form1_menu_chiudi_it); ;
+            esciToolStripMenuItem.Text = (WindowsFormsApplication3.Resources.Resource1.form1_menu_chiudi_it);
             impostazioniToolStripMenuItem1.Text = (WindowsFormsApplication3.Resources.Resource1.form1_menu_visualizza_it);
             impostazioniToolStripMenuItem2.Text = (WindowsFormsApplication3.Resources.Resource1.form1_menu_impostazioni_it);
             helpToolStripMenuItem1.Text = (WindowsFormsApplication3.Resources.Resource1.form1_menu_aiuto_it);

@@ -210,12 +210,8 @@ namespace WindowsFormsApplication3
             Encoding enc = Encoding.ASCII;
             using (StreamReader loResponseStream = new StreamReader(response.GetResponseStream(), enc))
             {
-                // read response
-                string lcHtml = loResponseStream.ReadToEnd();
-                // The raw CSV text is kept in stringa_res. Returning inside the using block still
-                // disposes the reader.
-                stringa_res = lcHtml;
-                return;
+                // read response: the raw CSV text is kept in stringa_res.
+                stringa_res = loResponseStream.ReadToEnd();
             }
 
 

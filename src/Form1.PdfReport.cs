@@ -232,11 +232,11 @@ namespace WindowsFormsApplication3
 
 
             // With udmtemp 1 the mean becomes (t * 1.8) + 32, so 20 gives 68. Any other value
-            // leaves temp_curie6 from the previous report.
+            // leaves temperatura_udm from the previous report.
             if (udmtemp == 0)
-            { temp_curie6 = media_t; }
+            { temperatura_udm = media_t; }
             else if (udmtemp == 1)
-            { temp_curie6 = media_t;   temp_curie6 = (temp_curie6 * 1.8) + 32;  }
+            { temperatura_udm = media_t;   temperatura_udm = (temperatura_udm * 1.8) + 32;  }
 
 
           
@@ -377,12 +377,12 @@ namespace WindowsFormsApplication3
             {
                  // The cast truncates toward zero, so 21.9 prints as 21. Both branches print the
                  // same value; the CSV export gets no separate temperature.
-                 cell2.AddParagraph(((int)temp_curie6).ToString() + " " + pdf_udm_temp);
+                 cell2.AddParagraph(((int)temperatura_udm).ToString() + " " + pdf_udm_temp);
             }
 
             else
             {
-                cell2.AddParagraph(((int)temp_curie6).ToString() + " " + pdf_udm_temp);
+                cell2.AddParagraph(((int)temperatura_udm).ToString() + " " + pdf_udm_temp);
             }
 
               // ottava riga

@@ -266,7 +266,7 @@ namespace WindowsFormsApplication3
                                     // items are disabled.
                                     if (esportazione_csv == true)
                                     {
-                                        panel5.Visible = false; ;
+                                        panel5.Visible = false;
                                     }
                                     esportazione_csv = false;
                                     stampaReportToolStripMenuItem.Enabled = false;
@@ -295,17 +295,17 @@ namespace WindowsFormsApplication3
                                 // The year byte holds two BCD digits, so 1999 is added before it
                                 // on top of default_datetime. Month and day are 1-based, hence the
                                 // minus one on each.
-                                prova = default_datetime;
+                                orologio_dispositivo = default_datetime;
 
                                 
-                                prova = prova.AddYears(1999);
-                                prova = prova.AddYears(anno_orologio);
-                                prova = prova.AddMonths((mese_orologio-1));
-                                prova = prova.AddDays((giorno_orologio - 1));
-                                prova = prova.AddHours(ore_orologio);
-                                prova = prova.AddMinutes(minuti_orologio);
+                                orologio_dispositivo = orologio_dispositivo.AddYears(1999);
+                                orologio_dispositivo = orologio_dispositivo.AddYears(anno_orologio);
+                                orologio_dispositivo = orologio_dispositivo.AddMonths((mese_orologio-1));
+                                orologio_dispositivo = orologio_dispositivo.AddDays((giorno_orologio - 1));
+                                orologio_dispositivo = orologio_dispositivo.AddHours(ore_orologio);
+                                orologio_dispositivo = orologio_dispositivo.AddMinutes(minuti_orologio);
 
-                                label16.Text = prova.ToString("HH:mm dd/MM/yyyy");
+                                label16.Text = orologio_dispositivo.ToString("HH:mm dd/MM/yyyy");
 
                                 label6.Enabled = true;
                                 comboBox1.Enabled = true;
@@ -426,14 +426,14 @@ namespace WindowsFormsApplication3
                             ora2 = String.Format("{0:X}", (sFat[sBuffer[1], 6]));
                             minuto2 = String.Format("{0:X}", sFat[sBuffer[1], 7]);
 
-                            temp1 = default_datetime;
+                            inizio_fat = default_datetime;
                             // fat_corrotta counts month, day and time fields that fail to parse.
                             // Such a field is skipped, and the entry is still listed but flagged
                             // with listbox3_errore.
                             fat_corrotta = 0;
                             try
                             {
-                                temp1 = temp1.AddMonths(Convert.ToInt32(mese1) - 1);
+                                inizio_fat = inizio_fat.AddMonths(Convert.ToInt32(mese1) - 1);
                             }
                             catch
                             {
@@ -441,7 +441,7 @@ namespace WindowsFormsApplication3
                             }
                             try
                             {
-                                temp1 = temp1.AddDays(Convert.ToInt32(giorno1) - 1);
+                                inizio_fat = inizio_fat.AddDays(Convert.ToInt32(giorno1) - 1);
                             }
                             catch
                             {
@@ -449,18 +449,18 @@ namespace WindowsFormsApplication3
                             }
                             try
                             {
-                                temp1 = temp1.AddHours(Convert.ToInt32(ora1));
-                                temp1 = temp1.AddMinutes(Convert.ToInt32(minuto1));
+                                inizio_fat = inizio_fat.AddHours(Convert.ToInt32(ora1));
+                                inizio_fat = inizio_fat.AddMinutes(Convert.ToInt32(minuto1));
                             }
                             catch
                             {
                                 fat_corrotta++;
                             }
 
-                            temp2 = default_datetime;
+                            fine_fat = default_datetime;
                             try
                             {
-                                temp2 = temp2.AddMonths(Convert.ToInt32(mese2) - 1);
+                                fine_fat = fine_fat.AddMonths(Convert.ToInt32(mese2) - 1);
                             }
                             catch
                             {
@@ -468,7 +468,7 @@ namespace WindowsFormsApplication3
                             }
                             try
                             {
-                                temp2 = temp2.AddDays(Convert.ToInt32(giorno2) - 1);
+                                fine_fat = fine_fat.AddDays(Convert.ToInt32(giorno2) - 1);
                             }
                             catch
                             {
@@ -476,8 +476,8 @@ namespace WindowsFormsApplication3
                             }
                             try
                             {
-                                temp2 = temp2.AddHours(Convert.ToInt32(ora2));
-                                temp2 = temp2.AddMinutes(Convert.ToInt32(minuto2));
+                                fine_fat = fine_fat.AddHours(Convert.ToInt32(ora2));
+                                fine_fat = fine_fat.AddMinutes(Convert.ToInt32(minuto2));
                             }
                             catch
                             {
@@ -488,19 +488,19 @@ namespace WindowsFormsApplication3
                             // month means the measurement crossed New Year, so the start is placed
                             // one year before the end. For example, a December start and a
                             // February end get Now.Year-2 and Now.Year-1 added.
-                            if (temp2.Month < (temp1.Month))
+                            if (fine_fat.Month < (inizio_fat.Month))
                             {
-                                temp1 = temp1.AddYears((DateTime.Now.Year - 2));
-                                temp2 = temp2.AddYears((DateTime.Now.Year - 1));
+                                inizio_fat = inizio_fat.AddYears((DateTime.Now.Year - 2));
+                                fine_fat = fine_fat.AddYears((DateTime.Now.Year - 1));
                             }
                             else
                             {
-                                temp1 = temp1.AddYears((DateTime.Now.Year - 1));
-                                temp2 = temp2.AddYears((DateTime.Now.Year - 1));
+                                inizio_fat = inizio_fat.AddYears((DateTime.Now.Year - 1));
+                                fine_fat = fine_fat.AddYears((DateTime.Now.Year - 1));
                             }
 
-                            inizio_misura = temp1;
-                            fine_misura = temp2;
+                            inizio_misura = inizio_fat;
+                            fine_misura = fine_fat;
 
                             // Start and end are kept per entry because record timestamps in 0x03
                             // take their year from the entry selected in listBox3.
@@ -1090,12 +1090,12 @@ namespace WindowsFormsApplication3
                                 }
                                 if (udmtemp == 0)
                                 {
-                                    temp_curie6 = temperatura;
+                                    temperatura_udm = temperatura;
                                 }
                                 else if (udmtemp == 1)
                                 {
-                                    temp_curie6 = temperatura;
-                                    temp_curie6 = (temp_curie6 * 1.8) + 32;
+                                    temperatura_udm = temperatura;
+                                    temperatura_udm = (temperatura_udm * 1.8) + 32;
 
                                 }
                                 if (mostraRHEBARToolStripMenuItem.Checked)
@@ -1106,13 +1106,13 @@ namespace WindowsFormsApplication3
                                         {
                                             dataGridView1.Rows.Add(istante_evento.TimeOfDay.ToString(), istante_evento.Date.ToString("dd/MM/yyyy"),
                                             temp_curie.ToString(format_float_tabella), temp_curie1.ToString(format_float_tabella), temp_curie2.ToString(format_float_tabella), temp_curie3.ToString(format_float_tabella), temp_curie4.ToString(format_float_tabella), temp_curie5.ToString(format_float_tabella),
-                                            temp_curie6.ToString("0.00"), umidita_i.ToString(), ((int)(pressione_f * 1000)).ToString());
+                                            temperatura_udm.ToString("0.00"), umidita_i.ToString(), ((int)(pressione_f * 1000)).ToString());
                                         }
                                         catch
                                         {
                                             dataGridView1.Rows.Add(istante_evento.TimeOfDay.ToString(), istante_evento.Date.ToString("dd/MM/yyyy"),
                                             temp_curie.ToString(format_float_tabella), temp_curie1.ToString(format_float_tabella), temp_curie2.ToString(format_float_tabella), temp_curie3.ToString(format_float_tabella), temp_curie4.ToString(format_float_tabella), temp_curie5.ToString(format_float_tabella),
-                                            temp_curie6.ToString("0.00"), umidita_i.ToString(), 1000);
+                                            temperatura_udm.ToString("0.00"), umidita_i.ToString(), 1000);
 
                                         }
                                     }
@@ -1124,7 +1124,7 @@ namespace WindowsFormsApplication3
                                         pressione_inhg = System.Math.Round(pressione_inhg, 2);
                                         dataGridView1.Rows.Add(istante_evento.TimeOfDay.ToString(), istante_evento.Date.ToString("dd/MM/yyyy"),
                                             temp_curie.ToString(format_float_tabella), temp_curie1.ToString(format_float_tabella), temp_curie2.ToString(format_float_tabella), temp_curie3.ToString(format_float_tabella), temp_curie4.ToString(format_float_tabella), temp_curie5.ToString(format_float_tabella),
-                                            temp_curie6.ToString("0.00"), umidita_i.ToString(), pressione_inhg.ToString());
+                                            temperatura_udm.ToString("0.00"), umidita_i.ToString(), pressione_inhg.ToString());
 
                                     }
                                 }
@@ -1133,13 +1133,13 @@ namespace WindowsFormsApplication3
 
                                     dataGridView1.Rows.Add(istante_evento.TimeOfDay.ToString(), istante_evento.Date.ToString("dd/MM/yyyy"),
                                         temp_curie.ToString(format_float_tabella), temp_curie1.ToString(format_float_tabella), temp_curie2.ToString(format_float_tabella), temp_curie3.ToString(format_float_tabella), temp_curie4.ToString(format_float_tabella), temp_curie5.ToString(format_float_tabella),
-                                        temp_curie6.ToString("0.00"), "--", "--");
+                                        temperatura_udm.ToString("0.00"), "--", "--");
                                 }
                                 if (udmrn == 0)
                                 {
                                     chart11.Series[0].Points.AddXY(istante_evento, concentrazione);
                                     chart11.Series[1].Points.AddXY(istante_evento, mediatot);
-                                    chart11.Series[2].Points.AddXY(istante_evento, temp_curie6);//temperatura
+                                    chart11.Series[2].Points.AddXY(istante_evento, temperatura_udm);//temperatura
                                     chart11.Series[3].Points.AddXY(istante_evento, umidita_i);
                                     if (udmpres == 0)
                                     {
@@ -1164,7 +1164,7 @@ namespace WindowsFormsApplication3
                                     chart11.Series[0].Points.AddXY(istante_evento, temp_curie);
                                     temp_curie = mediatot / 37.0;
                                     chart11.Series[1].Points.AddXY(istante_evento, temp_curie);
-                                    chart11.Series[2].Points.AddXY(istante_evento, temp_curie6);//temperatura
+                                    chart11.Series[2].Points.AddXY(istante_evento, temperatura_udm);//temperatura
                                     chart11.Series[3].Points.AddXY(istante_evento, umidita_i);
                                     
                                     if (udmpres == 0)

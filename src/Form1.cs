@@ -36,11 +36,11 @@ namespace WindowsFormsApplication3
         private DateTime timestamp;
         private DateTime timestamp_old;
         private DateTime timestamp_test;
-        private DateTime prova;
+        private DateTime orologio_dispositivo;
         private DateTime inizio_misura;
         private DateTime fine_misura;
-        private DateTime temp1;
-        private DateTime temp2;
+        private DateTime inizio_fat;
+        private DateTime fine_fat;
         private TimeSpan durata_misura;
         private DateTime default_datetime;
         private string DeviceID;
@@ -128,7 +128,7 @@ namespace WindowsFormsApplication3
         private double temp_curie3;
         private double temp_curie4;
         private double temp_curie5;
-        private double temp_curie6;
+        private double temperatura_udm;
 
         /// <summary>
         /// Every child form is built once, as a field initializer, when Form1 is constructed.
