@@ -461,10 +461,10 @@ namespace WindowsFormsApplication3
             
 
             //aggiungi spazio diagramma
-            chart11.SaveImage(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "RadonPro\\Config\\Temp_chart.jpg"), System.Drawing.Imaging.ImageFormat.Png);
+            chart11.SaveImage(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), version_path + "\\Config\\Temp_chart.jpg"), System.Drawing.Imaging.ImageFormat.Png);
             // The chart is saved to a fixed file in the Config folder, overwritten on every
             // report. It must still exist when the document is rendered below.
-            MigraDocCore.DocumentObjectModel.Shapes.Image image = section.AddImage(ImageSource.FromFile(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "RadonPro\\Config\\Temp_chart.jpg")));
+            MigraDocCore.DocumentObjectModel.Shapes.Image image = section.AddImage(ImageSource.FromFile(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), version_path + "\\Config\\Temp_chart.jpg")));
             // With the aspect ratio locked, the height follows the 17 cm width.
             image.Width = "17cm";
             image.LockAspectRatio = true;
@@ -481,7 +481,7 @@ namespace WindowsFormsApplication3
             paragraph.Style = "Heading3";
 
             //header piede pagina 
-           MigraDocCore.DocumentObjectModel.Shapes.Image image3 = section.Footers.FirstPage.AddImage(ImageSource.FromFile(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "RadonPro\\Config\\Footer_logo.jpg")));
+           MigraDocCore.DocumentObjectModel.Shapes.Image image3 = section.Footers.FirstPage.AddImage(ImageSource.FromFile(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), version_path + "\\Config\\Footer_logo.jpg")));
             // Footer logo for page one, read from the Config folder when rendering.
             image3.RelativeVertical = RelativeVertical.Line;
             image3.RelativeHorizontal = RelativeHorizontal.Margin;
@@ -491,7 +491,7 @@ namespace WindowsFormsApplication3
 
 
             // piede pagine successive
-            MigraDocCore.DocumentObjectModel.Shapes.Image image4 = section.Footers.Primary.AddImage(ImageSource.FromFile(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "RadonPro\\Config\\Footer_logo.jpg")));
+            MigraDocCore.DocumentObjectModel.Shapes.Image image4 = section.Footers.Primary.AddImage(ImageSource.FromFile(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), version_path + "\\Config\\Footer_logo.jpg")));
         
             // The same logo for every later page, using the Primary footer.
             image4.RelativeVertical = RelativeVertical.Line;
@@ -700,7 +700,7 @@ namespace WindowsFormsApplication3
      
              // Writes the MigraDoc object model as DDL to the Config folder, overwritten on each
              // report.
-             DdlWriter.WriteToFile(document, Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "RadonPro\\Config\\MigraDoc.mdddl"));
+             DdlWriter.WriteToFile(document, Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), version_path + "\\Config\\MigraDoc.mdddl"));
 
              // true selects Unicode text encoding, so characters outside the basic range render.
              PdfDocumentRenderer renderer = new PdfDocumentRenderer(true);

@@ -332,23 +332,22 @@ namespace WindowsFormsApplication3
         private string s_toolTip_inizia_misura;
 
         /// <summary>
-        /// All configuration files are kept under RadonPro\Config inside the user's Personal
-        /// (Documents) folder. The folder name is written into each path instead of being built
-        /// from version_path, so changing that constant does not move these files.
+        /// All configuration files are kept under version_path\Config inside the user's Personal
+        /// (Documents) folder.
         /// </summary>
         private string file_serial_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "RadonPro\\Config\\Serial.txt");
-        private string file_language_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "RadonPro\\Config\\Lingua.txt");
-        private string file_anagrafica_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "RadonPro\\Config\\Anagrafica.txt");
-        private string file_percorso_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "RadonPro\\Config\\Percorso.txt");
-        private string file_changelog_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "RadonPro\\Config\\Mostrare.txt");
-        private string file_changelog_it_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "RadonPro\\Config\\Changelog_it.rtf");
-        private string file_changelog_en_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "RadonPro\\Config\\Changelog_en.rtf");
-        private string file_csv_settings_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "RadonPro\\Config\\Csv_settings.txt");
-        private string file_stringhe_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "RadonPro\\Config\\Stringhe.txt");
-        private string file_udmrn_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "RadonPro\\Config\\Udmrn.txt");
-        private string file_udmtemp_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "RadonPro\\Config\\Udmtemp.txt");
-        private string file_udmpres_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "RadonPro\\Config\\Udmpres.txt");
-        public string file_logo_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "RadonPro\\Config\\Logo.txt");
+        private string file_language_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), version_path + "\\Config\\Lingua.txt");
+        private string file_anagrafica_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), version_path + "\\Config\\Anagrafica.txt");
+        private string file_percorso_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), version_path + "\\Config\\Percorso.txt");
+        private string file_changelog_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), version_path + "\\Config\\Mostrare.txt");
+        private string file_changelog_it_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), version_path + "\\Config\\Changelog_it.rtf");
+        private string file_changelog_en_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), version_path + "\\Config\\Changelog_en.rtf");
+        private string file_csv_settings_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), version_path + "\\Config\\Csv_settings.txt");
+        private string file_stringhe_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), version_path + "\\Config\\Stringhe.txt");
+        private string file_udmrn_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), version_path + "\\Config\\Udmrn.txt");
+        private string file_udmtemp_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), version_path + "\\Config\\Udmtemp.txt");
+        private string file_udmpres_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), version_path + "\\Config\\Udmpres.txt");
+        public string file_logo_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), version_path + "\\Config\\Logo.txt");
 
         private string[] Split3 = new string[10];
         private bool esportazione_csv;

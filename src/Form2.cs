@@ -13,11 +13,11 @@ namespace WindowsFormsApplication3
         public int contatore_dispositivi_connessi;
         public string seriale_dispositivi_connessi;
         // Image file used as logo by the complete PDF report; starts as the placeholder in Config.
-        public string percorso_header = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "RadonPro\\Config\\Logo.jpg");
+        public string percorso_header = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), Form1.version_path + "\\Config\\Logo.jpg");
 
         // Same files as Form1's file_anagrafica_name and file_logo_name.
-        private string file_anagrafica_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "RadonPro\\Config\\Anagrafica.txt");
-        private string file_logo_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "RadonPro\\Config\\Logo.txt");
+        private string file_anagrafica_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), Form1.version_path + "\\Config\\Anagrafica.txt");
+        private string file_logo_name = Path.Combine(Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), Form1.version_path + "\\Config\\Logo.txt");
 
         // Anagrafica.txt holds one field a line, each after its tag, in the order stampa_PDF
         // reads them: operator name, surname, business, VAT, address, phone, mail, client name,
