@@ -16,9 +16,6 @@ namespace WindowsFormsApplication3
 {
     public partial class Form1 : Form
     {
-#region VARIABILI                                                
-#endregion
-        
 #region EVENTI_TIMERS
         private void timer1_Tick(object sender, EventArgs e)
         {
@@ -158,7 +155,7 @@ namespace WindowsFormsApplication3
             }
         }
         #endregion
-        #region Stampa report
+        #region Comandi al dispositivo
         private void statusStrip1_ItemClicked(object sender, ToolStripItemClickedEventArgs e)//Strip sonda visualizzata
         {
 

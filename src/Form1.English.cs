@@ -21,7 +21,7 @@ namespace WindowsFormsApplication3
     public partial class Form1 : Form
     {
 
-        #region Variabili Stringhe
+        #region Stringhe inglesi
 
         /// <summary>
         /// Switches Form1, its child forms fr2 to fr10 and the string fields used later for

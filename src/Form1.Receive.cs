@@ -1370,6 +1370,6 @@ namespace WindowsFormsApplication3
 
             }
         }
-        #endregion;
+        #endregion
     }
 }
